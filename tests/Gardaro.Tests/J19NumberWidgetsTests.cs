@@ -1,14 +1,18 @@
 using System.Collections.Generic;
 using System.Linq;
+using GameServer;
 using Qualatix.Gardaro.Events;
 using Qualatix.Gardaro.InputModule;
+using Qualatix.Gardaro.Manager;
 using Qualatix.Gardaro.UI;
+using Qualatix.ZeroSpace.UI.Component;
 using SLua;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
+using static Gardaro.Tests.ContentServerSetup;
 
 namespace Gardaro.Tests
 {
@@ -106,6 +110,31 @@ namespace Gardaro.Tests
 
             EngineLoop.RunFrames(200);
             Assert.Equal(items.Select(i => i.targetStr), items.Select(i => i.text1.text));
+        }
+
+        [Fact]
+        public void J19_ZSSpriteAnimator_PlaysItsFramesLoopTimesThenStops()
+        {
+            var server = new ContentServer().Start();
+            try
+            {
+                StartAddressables(server);
+                Run(AddressableAssetsManager.GetSpriteAtlasAsync("SpriteAtlas.Common", "Lobby"));
+                var animator = new GameObject("Coin").AddComponent<ZSSpriteAnimator>();
+                animator.Fps = 10;
+                animator.Loop = 2;
+                var frames = new List<int>();
+                animator.OnFrameUpdateEvent = (frame, step) => frames.Add(frame);
+
+                animator.PlayByAtlasKey("SpriteAtlas.Common", "icon", false, true);
+                EngineLoop.RunFrames(120);
+                // Frame 0 shows at Play; then icon_01, icon_00, icon_01 and the second play ends.
+                Assert.Equal(new[] { 1, 0, 1 }, frames);
+            }
+            finally
+            {
+                server.Stop();
+            }
         }
 
         [Fact]

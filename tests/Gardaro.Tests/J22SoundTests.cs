@@ -83,6 +83,22 @@ namespace Gardaro.Tests
         }
 
         [Fact]
+        public void J22_APooledPlayerStartsAtOnceAfterADelayedSound()
+        {
+            SoundManager.Play("Click", 0.2f);
+            Assert.True(EngineLoop.RunUntil(() => Players("Click").Length == 1, 60));
+            var player = Players("Click")[0];
+            Assert.True(EngineLoop.RunUntil(() => !player.IsPlaying, 120));
+
+            SoundManager.PlayBGM("Theme1");
+            Assert.True(EngineLoop.RunUntil(() => SoundManager.Instance.CurrentBGM != null, 60));
+            Assert.Same(player, SoundManager.Instance.CurrentBGM);
+            Assert.Equal(0f, player.Delay);
+            EngineLoop.RunFrames(3);
+            Assert.True(player.AudioSource.timeSamples > 0);
+        }
+
+        [Fact]
         public void J22_PlayBGM_ReplacesTheCurrentBGMAndHonoursMute()
         {
             SoundManager.BgmVolume = 0.5f;

@@ -70,6 +70,17 @@ namespace Gardaro.Tests
             reloaded.SetTargetServer("Stage");
             Assert.Equal(TargetServer.Stage, reloaded.TargetServer);
             Assert.Equal((int)TargetServer.Stage, (int)SecurityPlayerPrefs.GetValue("GameEnvironment.TargetServer", 0));
+
+            // The other string setters store their values the same way and refuse a bad string.
+            reloaded.SetTargetBuild("iOS");
+            reloaded.SetTargetDevice("Desktop");
+            reloaded.SetStoreEnvironment("PlayStore");
+            reloaded.SetStoreEnvironment("GooglePlay");
+            Assert.Equal(TargetBuild.iOS, reloaded.TargetBuild);
+            Assert.Equal(TargetDevice.Desktop, reloaded.TargetDevice);
+            Assert.Equal(StoreEnvironment.PlayStore, reloaded.StoreEnvironment);
+            Assert.Equal((int)TargetDevice.Desktop, (int)SecurityPlayerPrefs.GetValue("GameEnvironment.TargetDevice", -1));
+            Assert.Equal((int)StoreEnvironment.PlayStore, (int)SecurityPlayerPrefs.GetValue("GameEnvrionemt.StoreEnvironment", -1));
         }
     }
 }

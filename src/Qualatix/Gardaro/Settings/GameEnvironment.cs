@@ -199,14 +199,41 @@ namespace Qualatix.Gardaro.Settings
 
         public void SetTargetDevice(string targetDeviceStr)
         {
+            TargetDevice value;
+            if (System.Enum.TryParse(targetDeviceStr, out value))
+            {
+                SetTargetDevice(value);
+            }
+            else
+            {
+                Debug.LogError("can't enum.parse TargetDevice : " + targetDeviceStr);
+            }
         }
 
         public void SetStoreEnvironment(string str)
         {
+            StoreEnvironment value;
+            if (System.Enum.TryParse(str, out value))
+            {
+                SetStoreEnvironment(value);
+            }
+            else
+            {
+                Debug.LogError("can't enum.parse StoreEnvironment : " + str);
+            }
         }
 
         public void SetTargetBuild(string str)
         {
+            TargetBuild value;
+            if (System.Enum.TryParse(str, out value))
+            {
+                SetTargetBuild(value);
+            }
+            else
+            {
+                Debug.LogError("can't enum.parse TargetBuild : " + str);
+            }
         }
 
         private void SetTargetServer(TargetServer targetServer)
@@ -218,14 +245,23 @@ namespace Qualatix.Gardaro.Settings
 
         private void SetTargetDevice(TargetDevice targetDevice)
         {
+            mtargetDevice = targetDevice;
+            SecurityPlayerPrefs.SetInt(GameEnvironment.TargetDeviceKey, (int)this.TargetDevice);
+            Save();
         }
 
         private void SetStoreEnvironment(StoreEnvironment storeEnvironment)
         {
+            mstoreEnvironment = storeEnvironment;
+            SecurityPlayerPrefs.SetInt(GameEnvironment.StoreEnvironmentKey, (int)this.StoreEnvironment);
+            Save();
         }
 
         private void SetTargetBuild(TargetBuild targetBuild)
         {
+            mtargetBuild = targetBuild;
+            SecurityPlayerPrefs.SetInt(GameEnvironment.TargetBuildKey, (int)this.TargetBuild);
+            Save();
         }
     }
 }

@@ -154,7 +154,7 @@ namespace Qualatix.Gardaro.Sound {
                 }
             } else {
                 Volume = IsMute ? 0.0F : KindVolume;
-                // Delay persists across plays until Unload, which doesn't reset it.
+                // Delay persists across plays until Unload resets it.
                 if (Delay == 0) {
                     AudioSource.Play();
                 } else {
@@ -261,6 +261,7 @@ namespace Qualatix.Gardaro.Sound {
             }
             SoundKey = string.Empty;
             LoopCount = 0;
+            Delay = 0.0F;
             IsStart = false;
             OnPlayComplete = null;
             // Kind None falls through KindVolume to the effect level.

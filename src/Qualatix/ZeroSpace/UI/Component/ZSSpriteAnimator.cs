@@ -117,9 +117,8 @@ namespace Qualatix.ZeroSpace.UI.Component
                 if (frame > 0)
                     _DoFrameUpdate(frame - 1, stepIndex);
 
-                // Only Loop == 0 ends playback; any other value repeats forever, since Loop is not
-                // counted down here.
-                if (stepIndex >= Fps - 1 && Loop == 0)
+                // A positive Loop ends playback after Loop plays of Fps steps; 0 or less repeats forever.
+                if (Loop > 0 && stepIndex >= Loop * Fps - 1)
                 {
                     _isPlayed = false;
                     // Setting the index past the last frame makes the next Play's frame 0 count as
@@ -133,7 +132,7 @@ namespace Qualatix.ZeroSpace.UI.Component
             // An empty sprite list makes the modulo throw, so a prefix with no sprites must not be
             // played.
             _DoFrameUpdate(stepIndex % _spriteSlotList.Count, stepIndex);
-            if (stepIndex >= _spriteSlotList.Count - 1 && Loop == 0)
+            if (Loop > 0 && stepIndex >= Loop * _spriteSlotList.Count - 1)
             {
                 _isPlayed = false;
                 _currentStep = _spriteSlotList.Count;
