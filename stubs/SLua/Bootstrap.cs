@@ -7,7 +7,8 @@ namespace SLua
 		// Class tables sit at their dotted names in _G and hold static methods; their metatable holds
 		// static properties, the constructor (__call) and the parent's name. Instance metatables (one per
 		// type name, in R.insts) hold methods, properties and the parent's name; lookups walk the
-		// parents by name at run time, so a parent registered later (or never) is fine.
+		// parents by name at run time, so a parent registered later (or never) is fine; what no binding holds is
+		// reached by reflection.
 		internal const string Code = @"
 local R, cs = ...
 local G, rawget, rawset, getmetatable, setmetatable, error, tostring = _G, rawget, rawset, getmetatable, setmetatable, error, tostring
@@ -26,6 +27,9 @@ local function wrap(f)
 	return function(...) return check(f(...)) end
 end
 
+-- What no binding holds is reached by reflection (LuaReflection); one function per method name.
+local rindex, rnewindex, rcall = wrap(cs.rindex), wrap(cs.rnewindex), wrap(cs.rcall)
+local rmethods = {}
 local function instindex(self, k)
 	local m = getmetatable(self)
 	repeat
@@ -35,6 +39,14 @@ local function instindex(self, k)
 		if f then return f(self) end
 		m = insts[m.__parent]
 	until not m
+	local method, v = rindex(self, k)
+	if not method then return v end
+	v = rmethods[k]
+	if not v then
+		v = function(...) return rcall(k, ...) end
+		rmethods[k] = v
+	end
+	return v
 end
 local function instnewindex(self, k, v)
 	local m = getmetatable(self)
@@ -44,6 +56,7 @@ local function instnewindex(self, k, v)
 		if m.__getters[k] then error(('property %s of %s is read-only'):format(k, getmetatable(self).__name), 2) end
 		m = insts[m.__parent]
 	until not m
+	if rnewindex(self, k, v) then return end
 	error(('no field or property %s in %s'):format(tostring(k), getmetatable(self).__name), 2)
 end
 local function newinst(name)

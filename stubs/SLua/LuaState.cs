@@ -58,6 +58,7 @@ namespace SLua
 			LuaDLL.lua_createtable(l, 0, 8);
 			setFn(l, "gc", gc); setFn(l, "tostring", tostring); setFn(l, "eq", eq); setFn(l, "log", log);
 			setFn(l, "loader", loader); setFn(l, "aindex", aindex); setFn(l, "anewindex", anewindex); setFn(l, "alen", alen);
+			setFn(l, "rindex", LuaReflection.index); setFn(l, "rnewindex", LuaReflection.newindex); setFn(l, "rcall", LuaReflection.call);
 			check(l, LuaDLL.lua_pcall(l, 2, 0, 0));
 			LuaDLL.lua_rawgeti(l, LuaDLL.LUA_REGISTRYINDEX, r);
 			foreach (string h in helpers)

@@ -100,6 +100,25 @@ namespace Gardaro.Tests
         }
 
         [Fact]
+        public void J13_UnboundTypesAndInheritedMembers_AreReachedByReflection()
+        {
+            Input.mousePosition = new Vector3(12, 34, 0);
+            var button = new GameObject("Ok").AddComponent<UnityEngine.UI.ButtonEx>();
+            Lua["button"] = button;
+            var r = (object[])Lua.doString(@"
+                clicks = 0
+                button.onClick:AddListener(function() clicks = clicks + 1 end)
+                local p = UnityEngine.Input.mousePosition
+                p.y = 40
+                return p.x, p.y, button.gameObject.name, pcall(function() button.noSuchMember = 1 end)");
+            button.onClick.Invoke();
+
+            Assert.Equal(1L, Lua["clicks"]);
+            Assert.Equal(new object[] { 12.0, 40.0, "Ok", false }, r.Take(4));
+            Assert.Contains("no field or property noSuchMember", (string)r[4]);
+        }
+
+        [Fact]
         public void J13_WrongArgument_IsALuaError()
         {
             Lua["ev"] = new UnityLongEvent();

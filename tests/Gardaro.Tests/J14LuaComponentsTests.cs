@@ -131,7 +131,6 @@ namespace Gardaro.Tests
             animator.StateNameHashKeys = new List<int> { Animator.StringToHash("Idle"), Animator.StringToHash("Run") };
             var trigger = go.AddComponent<LuaMonoEventTrigger>();
             var ui = go.AddComponent<LuaUIBehaviour>();
-            ui.RectSizeChangedEvent = new UnityEngine.Events.UnityEvent();
             go.SetActive(true);
             EngineLoop.RunFrame();
 
@@ -177,13 +176,14 @@ namespace Gardaro.Tests
             dc.BindingComponentData.Add(new Qualatix.Gardaro.Common.BindingComponentData { Key = "title", ValueType = "Transform", Component = target });
             dc.BindingComponentData.Add(new Qualatix.Gardaro.Common.BindingComponentData { Key = "root", ValueType = "GameObject", Component = target });
             dc.BindingComponentData.Add(new Qualatix.Gardaro.Common.BindingComponentData { Key = "cam", ValueType = "Camera", Component = target });
+            dc.BindingData.Add(new Qualatix.Gardaro.Common.BindingData { Key = "count", ValueType = "int", Value = "3" });
             LuaState.main["dc"] = dc;
 
             var r = (object[])LuaState.main.doString(
-                "return dc:GetBindingComponent('title'), dc:GetBindingComponent('root'), dc:HasBindingComponent('title'), dc:HasBindingComponent('cam')");
+                "return dc:GetBindingComponent('title'), dc:GetBindingComponent('root'), dc:HasBindingComponent('title'), dc:HasBindingComponent('cam'), dc:GetData('count').Value");
             Assert.Same(target.transform, r[0]);
             Assert.Same(target, r[1]);
-            Assert.Equal(new object[] { true, false }, new[] { r[2], r[3] });
+            Assert.Equal(new object[] { true, false, "3" }, new[] { r[2], r[3], r[4] });
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.IO;
+using Qualatix.Gardaro.Manager;
 using SLua;
 using DG.Tweening;
 using UnityEngine;
@@ -64,9 +65,11 @@ namespace Gardaro.Tests
             string path = Path.Combine(Application.persistentDataPath, "data.json");
             File.WriteAllText(path, "{\"k\":\"v\",\"list\":[1,2,3]}");
             Assert.Equal("v", JsonUtil.DecodeFile(path)["k"]);
-            // The callback form goes through the scripts' LuaAutoJson.Parse.
+            // The callback form goes through the LuaAutoJson.Parse that luaInit defines.
+            ContentServerSetup.Run(LuaManager.Instance.Initialize());
+            FlowManager.OnInitializeComplete = null;
             LuaState.main["path"] = path;
-            LuaState.main.doString("LuaAutoJson = { Parse = JsonUtil.Decode } JsonUtil.DecodeFile(path, function(t) got = t.k .. #t.list end)");
+            LuaState.main.doString("JsonUtil.DecodeFile(path, function(t) got = t.k .. #t.list end)");
             Assert.Null(LuaState.main["got"]);
             EngineLoop.RunFrames(4);
             Assert.Equal("v3", LuaState.main["got"]);

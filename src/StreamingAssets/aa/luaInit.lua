@@ -5,6 +5,9 @@ local FlowManager = Qualatix.Gardaro.Manager.FlowManager
 local GameManager = Qualatix.Gardaro.Manager.GameManager
 local AddressableAssetsManager = Qualatix.Gardaro.Manager.AddressableAssetsManager
 
+-- JsonUtil's callback forms parse through this global (the scripts' Core.Json.LuaAutoJson).
+LuaAutoJson = { Parse = JsonUtil.Decode }
+
 local function onInitializeComplete()
 	FlowManager.OnInitializeComplete = { "-=", onInitializeComplete }
 	GameManager.SetAddressableRootUrl(GameManager.GetInstance().RootUrl.Url)

@@ -2,7 +2,7 @@
 // each component is a new instance whose serialized fields (public or [SerializeField], as Unity
 // saves them) are copied shallowly: lists and arrays get new containers, UnityEvents start without
 // runtime listeners, and references into the cloned hierarchy point at the clones. Awake/OnEnable run
-// once the whole clone is built.
+// once the whole clone is built. AddComponent gives a new component's serialized UnityEvent fields empty events.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -89,6 +89,19 @@ namespace UnityEngine
                 {
                     if (typeof(Delegate).IsAssignableFrom(f.FieldType) || (!engineType && (f.IsInitOnly || !IsSerialized(f)))) continue;
                     f.SetValue(target, CopyValue(f.GetValue(source), map));
+                }
+            }
+        }
+
+        // As Unity's serializer does for a new component: a serialized UnityEvent field left null gets an empty event.
+        internal static void CreateEvents(Component component)
+        {
+            for (var type = component.GetType(); !IsEngineBase(type); type = type.BaseType)
+            {
+                foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (typeof(UnityEventBase).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract && IsSerialized(f) && f.GetValue(component) == null)
+                        f.SetValue(component, Activator.CreateInstance(f.FieldType, true));
                 }
             }
         }

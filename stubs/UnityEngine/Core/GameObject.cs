@@ -112,6 +112,7 @@ namespace UnityEngine
             }
 
             var component = (Component)Activator.CreateInstance(componentType, true);
+            Cloner.CreateEvents(component);
             Attach(component);
             if (component is MonoBehaviour mb)
             {
