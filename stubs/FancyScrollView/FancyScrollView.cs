@@ -1,6 +1,7 @@
 // Stand-in for FancyScrollView (FancyScrollView<TItemData,TContext>, FancyCell, Scroller) and
 // EasingCore.Ease: cells are made from CellPrefab and given their item and position as the scroll
-// position moves; the Scroller keeps a position in items and jumps to ScrollTo targets at once.
+// position moves; the Scroller keeps a position in items, jumps to ScrollTo targets at once and moves
+// one item for a horizontal drag across its width.
 // The overridable members are public because the project overrides them as public.
 using System;
 using System.Collections.Generic;
@@ -95,7 +96,7 @@ namespace FancyScrollView
         }
     }
 
-    public class Scroller : UIBehaviour
+    public class Scroller : UIBehaviour, IBeginDragHandler, IDragHandler, IEndDragHandler
     {
         [Serializable]
         public class Snap
@@ -110,6 +111,7 @@ namespace FancyScrollView
         private Action<float> m_OnValueChanged;
         private Action<int> m_OnSelectionChanged;
         private int m_Selected = -1;
+        private float m_Position;
 
         public void OnValueChanged(Action<float> callback) => m_OnValueChanged = callback;
 
@@ -120,6 +122,7 @@ namespace FancyScrollView
         /// <summary>Moves to the position at once (there is no frame animation here) and reports it.</summary>
         public void ScrollTo(float position, float duration, EasingCore.Ease easing, Action onComplete = null)
         {
+            m_Position = position;
             m_OnValueChanged?.Invoke(position);
             var index = Mathf.Clamp(Mathf.RoundToInt(position), 0, totalCount - 1);
             if (totalCount > 0 && index != m_Selected)
@@ -131,6 +134,14 @@ namespace FancyScrollView
         }
 
         public void OnBeginDrag(PointerEventData eventData) => onDragEvent?.Invoke(true);
+
+        public void OnDrag(PointerEventData eventData)
+        {
+            var width = ((RectTransform)transform).rect.width;
+            if (width <= 0f) return;
+            m_Position -= eventData.delta.x / width;
+            m_OnValueChanged?.Invoke(m_Position);
+        }
 
         public void OnEndDrag(PointerEventData eventData) => onDragEvent?.Invoke(false);
     }

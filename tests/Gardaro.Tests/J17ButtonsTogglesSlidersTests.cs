@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using Qualatix.Gardaro.InputModule;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -18,6 +20,27 @@ namespace Gardaro.Tests
             var go = new GameObject(name, typeof(RectTransform));
             if (parent != null) go.transform.SetParent(parent, false);
             return go;
+        }
+
+        [Fact]
+        public void J17_SliderEx_FollowsATouchPressAndDrag()
+        {
+            Screen.width = 720;
+            Screen.height = 1440;
+            new GameObject("EventSystem", typeof(EventSystem), typeof(StandaloneInputModuleCustom));
+            var canvas = new GameObject("Canvas", typeof(Canvas), typeof(CanvasScaler), typeof(GraphicRaycaster));
+            // 400 wide in the middle of the screen: x 160..560.
+            var track = new GameObject("Volume", typeof(Image));
+            track.transform.SetParent(canvas.transform, false);
+            ((RectTransform)track.transform).sizeDelta = new Vector2(400, 40);
+            var slider = track.AddComponent<SliderEx>();
+            slider.maxValue = 10;
+            var sent = new List<float>();
+            slider.onValueChanged.AddListener(sent.Add);
+
+            // Pressed a quarter of the way along, dragged to three quarters.
+            J20InputGestureTests.Swipe(new Vector2(260, 720), new Vector2(460, 720), 2);
+            Assert.Equal(new[] { 2.5f, 5f, 7.5f }, sent);
         }
 
         [Fact]

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
+using Qualatix.Gardaro.InputModule;
 using Qualatix.Gardaro.Lua;
 using Qualatix.Gardaro.UI;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -37,11 +39,13 @@ namespace Gardaro.Tests
 
         private static readonly Vector2 Top = new Vector2(0.5f, 1f);
 
-        [Fact]
-        public void J18_LoopVerticalScrollRect_KeepsTheRowsInViewAndSendsEachItsIndex()
+        /// <summary>A 200x300 LoopVerticalScrollRect of 50 rows of 100 (the view gets an Image when under a canvas); returns its content.</summary>
+        private static RectTransform LoopList(Transform parent, Vector2 anchor, Vector2 position)
         {
-            var view = Ui("loop", null, new Vector2(200, 300), Top, Top, new Vector2(0.5f, 0.5f));
+            var view = Ui("loop", parent, new Vector2(200, 300), anchor, anchor, new Vector2(0.5f, 0.5f));
+            view.anchoredPosition = position;
             view.gameObject.SetActive(false);
+            if (parent != null) view.gameObject.AddComponent<Image>();
             var content = Ui("content", view, Vector2.zero, new Vector2(0, 1), Vector2.one, Top);
             var prefab = Ui("row", null, new Vector2(200, 100), Top, Top, Top).gameObject;
             prefab.AddComponent<Row>();
@@ -51,6 +55,32 @@ namespace Gardaro.Tests
             loop.prefabSource = new LoopScrollPrefabSource { prefabObj = prefab, poolSize = 2 };
             view.gameObject.AddComponent<InitOnStart>().totalCount = 50;
             view.gameObject.SetActive(true);
+            return content;
+        }
+
+        /// <summary>A 200x300 ScrollRect with a ReuseScrollRect of 100-high items spaced 10 (an Image when under a canvas).</summary>
+        private static ReuseScrollRect ReuseList(Transform parent, Vector2 anchor, Vector2 position)
+        {
+            var root = Ui("list", parent, new Vector2(200, 300), anchor, anchor, new Vector2(0.5f, 0.5f));
+            root.anchoredPosition = position;
+            root.gameObject.SetActive(false);
+            if (parent != null) root.gameObject.AddComponent<Image>();
+            var scroll = root.gameObject.AddComponent<ScrollRect>();
+            scroll.horizontal = false;
+            scroll.viewport = Ui("viewport", root, Vector2.zero, Vector2.zero, Vector2.one, Top);
+            scroll.content = Ui("content", scroll.viewport, Vector2.zero, new Vector2(0, 1), Vector2.one, Top);
+            var template = Ui("item", null, new Vector2(200, 100), Top, Top, Top).gameObject.AddComponent<LuaMonoBehaviour>();
+            var list = root.gameObject.AddComponent<ReuseScrollRect>();
+            list.AutoCreateComponent = template;
+            list.Spacing = 10;
+            root.gameObject.SetActive(true);
+            return list;
+        }
+
+        [Fact]
+        public void J18_LoopVerticalScrollRect_KeepsTheRowsInViewAndSendsEachItsIndex()
+        {
+            var content = LoopList(null, Top, Vector2.zero);
 
             EngineLoop.RunFrame();
             Assert.Equal(new[] { 0, 1, 2 }, content.Cast<Transform>().Select(t => t.GetComponent<Row>().Index));
@@ -99,17 +129,8 @@ namespace Gardaro.Tests
         [Fact]
         public void J18_ReuseScrollRect_SetCountCreatesViewItemsAndScrollingUpdatesThem()
         {
-            var root = Ui("list", null, new Vector2(200, 300), Top, Top, new Vector2(0.5f, 0.5f));
-            root.gameObject.SetActive(false);
-            var scroll = root.gameObject.AddComponent<ScrollRect>();
-            scroll.horizontal = false;
-            scroll.viewport = Ui("viewport", root, Vector2.zero, Vector2.zero, Vector2.one, Top);
-            scroll.content = Ui("content", scroll.viewport, Vector2.zero, new Vector2(0, 1), Vector2.one, Top);
-            var template = Ui("item", null, new Vector2(200, 100), Top, Top, Top).gameObject.AddComponent<LuaMonoBehaviour>();
-            var list = root.gameObject.AddComponent<ReuseScrollRect>();
-            list.AutoCreateComponent = template;
-            list.Spacing = 10;
-            root.gameObject.SetActive(true);
+            var list = ReuseList(null, Top, Vector2.zero);
+            var scroll = list.ScrollRect;
             var created = new List<LuaMonoBehaviour>();
             var starts = new List<int>();
             var updates = new List<int>();
@@ -138,6 +159,41 @@ namespace Gardaro.Tests
             EngineLoop.RunFrame();
             Assert.Equal(17, starts.Last());
             Assert.Equal(new[] { true, true, true, false, false }, list.ItemList.Select(i => i.gameObject.activeSelf));
+        }
+
+        [Fact]
+        public void J18_TouchDrags_ScrollTheListsWithinTheirEnds()
+        {
+            Screen.width = 720;
+            Screen.height = 1440;
+            new GameObject("EventSystem", typeof(EventSystem), typeof(StandaloneInputModuleCustom));
+            var canvas = new GameObject("Canvas", typeof(Canvas), typeof(CanvasScaler), typeof(GraphicRaycaster)).transform;
+            var mid = new Vector2(0.5f, 0.5f);
+            // The loop list at screen x 60..260 and the reuse list of 20 at x 460..660, both at y 570..870.
+            var content = LoopList(canvas, mid, new Vector2(-200, 0));
+            var list = ReuseList(canvas, mid, new Vector2(200, 0));
+            var scroll = list.ScrollRect;
+            var starts = new List<int>();
+            list.OnStartIndexChanged.AddListener(starts.Add);
+            list.SetCount(20);
+            EngineLoop.RunFrame();
+
+            // A finger moving 250 up scrolls the loop list's rows up by 250 (row 0 leaves, its 100 taken off the content).
+            J20InputGestureTests.Swipe(new Vector2(160, 600), new Vector2(160, 850), 5);
+            Assert.Equal(150f, content.anchoredPosition.y, 3);
+            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, content.Cast<Transform>().Select(t => t.GetComponent<Row>().Index));
+            // Back down by more than that: the first row stops at the top.
+            J20InputGestureTests.Swipe(new Vector2(160, 850), new Vector2(160, 250), 6);
+            Assert.Equal(0f, content.anchoredPosition.y, 3);
+            Assert.Equal(0, content.GetChild(0).GetComponent<Row>().Index);
+
+            // 350 up over the reuse list: its first item index steps through 1, 2, 3 as the content follows.
+            J20InputGestureTests.Swipe(new Vector2(560, 600), new Vector2(560, 950), 7);
+            Assert.Equal(new[] { 1, 2, 3 }, starts);
+            // Up by far more than the rest of the list: its end stops at the bottom.
+            J20InputGestureTests.Swipe(new Vector2(560, 580), new Vector2(560, 2380), 12);
+            Assert.Equal(20 * 110 - 10 - 300, scroll.content.anchoredPosition.y, 3);
+            Assert.Equal(0f, scroll.verticalNormalizedPosition, 3);
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace Gardaro.Tests
         }
 
         /// <summary>Moves one finger from one screen point to another in equal steps, one per frame, then lifts it.</summary>
-        private static void Swipe(Vector2 from, Vector2 to, int steps)
+        internal static void Swipe(Vector2 from, Vector2 to, int steps)
         {
             Input.SetTouches(new Touch { fingerId = 0, position = from, phase = TouchPhase.Began });
             EngineLoop.RunFrame();

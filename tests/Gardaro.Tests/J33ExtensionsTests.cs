@@ -1,5 +1,6 @@
 using Newtonsoft.Json.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Gardaro.Tests
@@ -10,6 +11,19 @@ namespace Gardaro.Tests
         public J33ExtensionsTests()
         {
             EngineLoop.Reset();
+        }
+
+        [Fact]
+        public void J33_UIExtensions_SizeImagesToTheirPictures()
+        {
+            var image = new GameObject("Icon", typeof(Image)).GetComponent<Image>();
+            image.SetSprite(Sprite.Create(new Texture2D(8, 8), new Rect(0, 0, 4, 2), new Vector2(0.5f, 0.5f)));
+            Assert.Equal(new Vector2(4, 2), image.rectTransform.sizeDelta);
+
+            var photo = new GameObject("Photo", typeof(RawImage)).GetComponent<RawImage>();
+            photo.texture = new Texture2D(6, 3);
+            photo.SetNativeSize(PivotPresets.TopLeft, AnchorPresets.TopLeft);
+            Assert.Equal(new Vector2(6, 3), photo.rectTransform.sizeDelta);
         }
 
         [Fact]

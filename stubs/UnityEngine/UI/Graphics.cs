@@ -50,11 +50,27 @@ namespace UnityEngine.UI
 
         private Sprite m_OverrideSprite;
         private float m_FillAmount = 1f;
+
+        /// <summary>Sizes the rect to the sprite's rect (the anchors closed to anchorMin).</summary>
+        public override void SetNativeSize()
+        {
+            if (overrideSprite == null) return;
+            rectTransform.anchorMax = rectTransform.anchorMin;
+            rectTransform.sizeDelta = overrideSprite.rect.size;
+        }
     }
 
     public partial class RawImage : MaskableGraphic
     {
         public Texture texture { get; set; }
+
+        /// <summary>Sizes the rect to the texture (the whole texture is shown: no uvRect here).</summary>
+        public override void SetNativeSize()
+        {
+            if (texture == null) return;
+            rectTransform.anchorMax = rectTransform.anchorMin;
+            rectTransform.sizeDelta = new Vector2(texture.width, texture.height);
+        }
     }
 
     public partial class Text : MaskableGraphic

@@ -1,13 +1,13 @@
 // Stand-in for UnityEngine.UI.ScrollRect (Unity UI): content inside a viewport; the normalized positions
-// are read from and written to content.anchoredPosition as in Unity, and onValueChanged fires in
-// LateUpdate when the content has moved (no dragging or inertia).
+// are read from and written to content.anchoredPosition as in Unity, the content follows a drag, and
+// onValueChanged fires in LateUpdate when the content has moved (no inertia or elasticity).
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class ScrollRect : UIBehaviour
+    public class ScrollRect : UIBehaviour, IDragHandler
     {
         [Serializable]
         public class ScrollRectEvent : UnityEvent<Vector2> { }
@@ -64,6 +64,21 @@ namespace UnityEngine.UI
             var p = content.anchoredPosition;
             p[axis] += offset;
             content.anchoredPosition = p;
+        }
+
+        /// <summary>The content follows the pointer along the enabled axes, kept within its bounds.</summary>
+        public virtual void OnDrag(PointerEventData eventData)
+        {
+            if (content == null) return;
+            var v = viewRect.rect;
+            var delta = viewRect.InverseTransformPoint(eventData.position) - viewRect.InverseTransformPoint(eventData.position - eventData.delta);
+            for (var axis = 0; axis < 2; axis++)
+            {
+                var c = ContentBounds();
+                var hidden = c.size[axis] - v.size[axis];
+                if ((axis == 0 ? horizontal : vertical) && hidden > 0f)
+                    SetNormalized(Mathf.Clamp01((v.min[axis] - c.min[axis] - delta[axis]) / hidden), axis);
+            }
         }
 
         protected virtual void LateUpdate()

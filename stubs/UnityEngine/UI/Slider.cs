@@ -1,11 +1,13 @@
 // Stand-in for UnityEngine.UI.Slider (Unity UI): a value clamped to [minValue, maxValue], rounded when
-// wholeNumbers, raising onValueChanged through the overridable Set.
+// wholeNumbers, raising onValueChanged through the overridable Set; a press or drag sets the value from the
+// pointer's place along the slider's rect, left to right.
 using System;
 using UnityEngine.Events;
+using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Slider : Selectable
+    public class Slider : Selectable, IDragHandler
     {
         [Serializable]
         public class SliderEvent : UnityEvent<float> { }
@@ -26,6 +28,22 @@ namespace UnityEngine.UI
         {
             get => m_WholeNumbers ? Mathf.Round(m_Value) : m_Value;
             set => Set(value);
+        }
+
+        public override void OnPointerDown(PointerEventData eventData)
+        {
+            base.OnPointerDown(eventData);
+            UpdateDrag(eventData);
+        }
+
+        public virtual void OnDrag(PointerEventData eventData) => UpdateDrag(eventData);
+
+        private void UpdateDrag(PointerEventData eventData)
+        {
+            var rect = ((RectTransform)transform).rect;
+            if (!IsActive() || !IsInteractable() || rect.width <= 0f) return;
+            var local = transform.InverseTransformPoint(eventData.position);
+            value = Mathf.Lerp(m_MinValue, m_MaxValue, Mathf.Clamp01((local.x - rect.min.x) / rect.width));
         }
 
         protected virtual void Set(float input, bool sendCallback = true)

@@ -19,10 +19,10 @@ namespace Qualatix.Gardaro.UI
     /// prefabSource and go back to it when they leave the view; each row gets its item index through
     /// dataSource (ScrollCellIndex by default). A negative totalCount loops without end.
     /// The defaults here are horizontal (rows grow to the right); LoopVerticalScrollRect overrides
-    /// them.
+    /// them. The content follows a drag; a finite list stops at its first and last rows.
     /// </summary>
     [CustomLuaClass]
-    public abstract class LoopScrollRect : UIBehaviour
+    public abstract class LoopScrollRect : UIBehaviour, IDragHandler
     {
         [Serializable]
         public class ComponentCreatedEvent : UnityEvent<LuaTable>
@@ -135,6 +135,31 @@ namespace Qualatix.Gardaro.UI
             content.anchoredPosition = IsVertical ? new Vector2(content.anchoredPosition.x, 0) : new Vector2(0, content.anchoredPosition.y);
             ClearTempPool();
             LayoutRows();
+        }
+
+        public virtual void OnDrag(PointerEventData eventData)
+        {
+            Vector2 delta = viewRect.InverseTransformPoint(eventData.position) - viewRect.InverseTransformPoint(eventData.position - eventData.delta);
+            content.anchoredPosition += GetVector(GetDimension(delta));
+            if (totalCount < 0)
+            {
+                return;
+            }
+            // Edges measured toward the start (GetDimension): the first row's edge has the larger value.
+            Bounds view = ViewBounds(), bounds = ContentBounds();
+            float viewStart = Mathf.Max(GetDimension(view.min), GetDimension(view.max));
+            float viewEnd = Mathf.Min(GetDimension(view.min), GetDimension(view.max));
+            float contentStart = Mathf.Max(GetDimension(bounds.min), GetDimension(bounds.max));
+            float contentEnd = Mathf.Min(GetDimension(bounds.min), GetDimension(bounds.max));
+            if (itemTypeEnd >= totalCount && contentEnd > viewEnd)
+            {
+                content.anchoredPosition -= GetVector(contentEnd - viewEnd);
+                contentStart -= contentEnd - viewEnd;
+            }
+            if (itemTypeStart <= 0 && contentStart < viewStart)
+            {
+                content.anchoredPosition += GetVector(viewStart - contentStart);
+            }
         }
 
         protected virtual void LateUpdate()
