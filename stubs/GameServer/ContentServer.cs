@@ -2,6 +2,7 @@
 // port) over a content folder (by default the Content folder shipped beside this file). GET answers
 // 200 with the file and its Last-Modified, 304 when If-Modified-Since is not older than the file, and
 // 404 for anything else; the query part of a URL is ignored. Tests and the example start it in-process.
+// While it runs, Addressables builds the content's prefabs with ContentPrefabs.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -9,6 +10,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using UnityEngine;
 
 namespace GameServer
 {
@@ -50,11 +52,14 @@ namespace GameServer
             m_Listener.Prefixes.Add(Url + "/");
             m_Listener.Start();
             Task.Run(Serve);
+            ContentPrefabs.Register();
+            EngineLoop.Resetting += ContentPrefabs.Register;
             return this;
         }
 
         public void Stop()
         {
+            EngineLoop.Resetting -= ContentPrefabs.Register;
             m_Listener?.Close();
             m_Listener = null;
         }

@@ -1,55 +1,30 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Crystal;
-using Qualatix.Gardaro.InputModule;
+using GameServer;
 using Qualatix.Gardaro.Manager;
-using Qualatix.Gardaro.UI;
 using Qualatix.Gardaro.UI.Popup;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
 namespace Gardaro.Tests
 {
     /// <summary>J16 Popups: PopupManager's stack and dim, popup buttons, the back key, the bottom-top popup.</summary>
-    public class J16PopupTests
+    public class J16PopupTests : System.IDisposable
     {
+        private readonly ContentServer server = new ContentServer().Start();
         private SafeArea safeArea;
 
-        /// <summary>The scene PopupManager expects: an EventSystem, the popup canvas with its safe area and dim.</summary>
+        public void Dispose() => server.Stop();
+
+        /// <summary>The started program (the example's FirstScene): PopupManager with the content's popup buttons.</summary>
         private PopupManager StartScene()
         {
-            EngineLoop.Reset();
-            new GameObject("EventSystem", typeof(EventSystem), typeof(StandaloneInputModuleCustom));
-            InputManager.Instance.Initialize();
-            var canvas = new GameObject("Canvas_Popup", typeof(Canvas), typeof(CanvasScaler), typeof(GraphicRaycaster));
-            safeArea = new GameObject("SafeArea", typeof(SafeArea)).GetComponent<SafeArea>();
-            safeArea.transform.SetParent(canvas.transform, false);
-            var dim = new GameObject("Dim", typeof(Image));
-            dim.transform.SetParent(safeArea.transform, false);
-
-            AddressableAssetsManager.Instance.DownloadComplete = true;
-            var go = new GameObject("PopupManager");
-            go.SetActive(false);
-            var manager = go.AddComponent<PopupManager>();
-            manager.SafeArea = safeArea;
-            manager.BackgroundDim = dim.GetComponent<Image>();
-            go.SetActive(true);
-            EngineLoop.RunUntil(() => PopupManager.IsInit, 120);
-            Assert.True(PopupManager.IsInit);
-
-            foreach (var style in new[] { "Red", "Green" })
-            {
-                var button = new GameObject(style, typeof(Image), typeof(PopupButton)).GetComponent<PopupButton>();
-                button.Button = button.GetComponent<ButtonEx>();
-                button.Text = new GameObject("Label", typeof(Text)).GetComponent<Text>();
-                button.Text.transform.SetParent(button.transform, false);
-                button.StringTable = button.Text.gameObject.AddComponent<StringTableComponent>();
-                button.transform.SetParent(manager.ButtonsCotainer, false);
-                manager.PreloadPopupButtons.Add(style, button);
-            }
-            return manager;
+            J1StartTests.LoadFirstScene(server);
+            Assert.True(EngineLoop.RunUntil(() => J1StartTests.Started() && PopupManager.IsInit, 3000));
+            safeArea = PopupManager.Instance.SafeArea;
+            return PopupManager.Instance;
         }
 
         /// <summary>A cached (reusable) full-screen popup of type T whose first child is a 400-unit panel at the bottom.</summary>
@@ -93,6 +68,23 @@ namespace Gardaro.Tests
             Input.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Ended });
             EngineLoop.RunFrame();
             Input.SetTouches();
+        }
+
+        [Fact]
+        public void J16_CreatePopupOK_OpensTheContentsBasePopupWhoseButtonRunsItsActionAndCloses()
+        {
+            var manager = StartScene();
+            var ok = 0;
+            PopupManager.CreatePopupOK("Notice", "NetworkError", () => ok++);
+            EngineLoop.RunFrames(30);
+            var popup = Assert.Single(manager.PopupList);
+            Assert.Equal(PopupBase.PopupBaseState.Show, popup.State);
+
+            // Its one button sits in the middle of the screen.
+            Tap(new Vector2(360f, 720f));
+            EngineLoop.RunFrames(30);
+            Assert.Equal(1, ok);
+            Assert.Empty(manager.PopupList);
         }
 
         [Fact]

@@ -194,6 +194,10 @@ namespace Gardaro.Tests
             Assert.Equal("Playing", test.Text_PlayerState.text);
             Assert.True(EngineLoop.RunUntil(() => test.Text_PlayerState.text == "PlayReady", 120));
 
+            // The load button plays the clip shipped in Resources/Test.
+            test.Button_Load.onClick.Invoke();
+            Assert.Equal(4, test.SnapCamVideoPlayer.Frames.Count);
+
             test.Button_FlipX.onClick.Invoke();
             Assert.Equal(-1f, recorder.RawImageView.transform.localScale.x);
         }

@@ -1,10 +1,8 @@
-using System.Collections.Generic;
-using System.IO;
+using GameServer;
 using System.Linq;
 using Qualatix.Gardaro.Manager;
 using Qualatix.Gardaro.Webview;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
 using Xunit;
 
 namespace Gardaro.Tests
@@ -55,19 +53,8 @@ namespace Gardaro.Tests
         [Fact]
         public void J26_WebviewControl_CreateInstantiatesThePrefabOfItsKindWhichReportsAFailedPage()
         {
-            var catalog = Path.Combine(Application.persistentDataPath, "webview.json");
-            File.WriteAllText(catalog, "{\"entries\":[{\"key\":\"Prefab.UniWebviewControl\",\"type\":\"GameObject\"}]}");
-            var load = Addressables.LoadContentCatalogAsync(catalog);
-            Assert.True(EngineLoop.RunUntil(() => load.IsDone, 60));
-            var entry = new AddressableAssetsEntryData { Key = "Prefab.UniWebviewControl", Kind = AddressableAssetsKind.Prefab };
-            AddressableAssetsManager.Instance.ExportData = new AddressableAssetsData();
-            AddressableAssetsManager.Instance.ExportData.GroupDatas.Add(new AddressableAssetsGroupData { Kind = entry.Kind, Entries = new List<AddressableAssetsEntryData> { entry } });
-            Addressables.RegisterPrefab(entry.Key, prefab =>
-            {
-                var webview = prefab.AddComponent<UniWebviewControl>();
-                webview.UniWebView = prefab.AddComponent<UniWebView>();
-                webview.WebviewFrame = new GameObject("Frame").AddComponent<RectTransform>();
-            });
+            using var server = new ContentServer().Start();
+            ContentServerSetup.StartAddressables(server);
 
             // The prefab arrives on a later frame; Create hands back nothing yet.
             Assert.Null(WebviewControl.Create(WebviewKind.Uniwebview));
@@ -81,6 +68,7 @@ namespace Gardaro.Tests
             created.LoadUrl("not a url", null, () => failed++);
             EngineLoop.RunFrame();
             Assert.Equal((1, -1002), (failed, code));
+            GameManager.UpdateCheckComplete = false;
         }
 
         [Fact]

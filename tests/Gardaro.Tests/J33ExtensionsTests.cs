@@ -14,8 +14,12 @@ namespace Gardaro.Tests
         }
 
         [Fact]
-        public void J33_UIExtensions_SizeImagesToTheirPictures()
+        public void J33_UIExtensions_SizeImagesToTheirPicturesAndSetText()
         {
+            var label = new GameObject("Label", typeof(Text)).GetComponent<Text>();
+            label.SetText("Hello");
+            Assert.Equal("Hello", label.text);
+
             var image = new GameObject("Icon", typeof(Image)).GetComponent<Image>();
             image.SetSprite(Sprite.Create(new Texture2D(8, 8), new Rect(0, 0, 4, 2), new Vector2(0.5f, 0.5f)));
             Assert.Equal(new Vector2(4, 2), image.rectTransform.sizeDelta);
