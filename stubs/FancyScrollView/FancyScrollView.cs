@@ -1,7 +1,7 @@
 // Stand-in for FancyScrollView (FancyScrollView<TItemData,TContext>, FancyCell, Scroller) and
 // EasingCore.Ease: cells are made from CellPrefab and given their item and position as the scroll
-// position moves; the Scroller keeps a position in items, jumps to ScrollTo targets at once and moves
-// one item for a horizontal drag across its width.
+// position moves; the Scroller keeps a position in items (within the first and last item while there
+// are items), jumps to ScrollTo targets at once and moves one item for a horizontal drag across its width.
 // The overridable members are public because the project overrides them as public.
 using System;
 using System.Collections.Generic;
@@ -122,8 +122,8 @@ namespace FancyScrollView
         /// <summary>Moves to the position at once (there is no frame animation here) and reports it.</summary>
         public void ScrollTo(float position, float duration, EasingCore.Ease easing, Action onComplete = null)
         {
-            m_Position = position;
-            m_OnValueChanged?.Invoke(position);
+            m_Position = Clamp(position);
+            m_OnValueChanged?.Invoke(m_Position);
             var index = Mathf.Clamp(Mathf.RoundToInt(position), 0, totalCount - 1);
             if (totalCount > 0 && index != m_Selected)
             {
@@ -139,9 +139,11 @@ namespace FancyScrollView
         {
             var width = ((RectTransform)transform).rect.width;
             if (width <= 0f) return;
-            m_Position -= eventData.delta.x / width;
+            m_Position = Clamp(m_Position - eventData.delta.x / width);
             m_OnValueChanged?.Invoke(m_Position);
         }
+
+        private float Clamp(float position) => totalCount > 0 ? Mathf.Clamp(position, 0, totalCount - 1) : position;
 
         public void OnEndDrag(PointerEventData eventData) => onDragEvent?.Invoke(false);
     }

@@ -19,7 +19,13 @@ namespace GameServer
                 var popup = Add(Sized(root, 600, 400), "Qualatix.Gardaro.UI.Popup.PopupBase");
                 Set(popup, "TitleText", Label(root, "Title"));
                 Set(popup, "DescText", Label(root, "Description"));
-                Set(popup, "ButtonParentRect", Child(root, "Buttons"));
+                // The buttons side by side in a row across the middle.
+                var buttons = Child(root, "Buttons");
+                buttons.sizeDelta = new Vector2(560, 80);
+                var row = buttons.gameObject.AddComponent<HorizontalLayoutGroup>();
+                row.spacing = 40;
+                row.childAlignment = TextAnchor.MiddleCenter;
+                Set(popup, "ButtonParentRect", buttons);
             });
             foreach (var style in new[] { "Red", "Green" })
             {
@@ -35,9 +41,16 @@ namespace GameServer
             }
             Addressables.RegisterPrefab("Prefab.UniWebviewControl", root =>
             {
+                // A screen canvas whose frame covers it: the page's place.
+                root.AddComponent<Canvas>();
+                root.AddComponent<CanvasScaler>();
+                var frame = Child(root, "Frame");
+                frame.anchorMin = Vector2.zero;
+                frame.anchorMax = Vector2.one;
+                frame.sizeDelta = Vector2.zero;
                 var control = Add(root, "Qualatix.Gardaro.Webview.UniWebviewControl");
                 Set(control, "UniWebView", root.AddComponent<UniWebView>());
-                Set(control, "WebviewFrame", Child(root, "Frame"));
+                Set(control, "WebviewFrame", frame);
             });
             // The clock's place: CameraManager sizes and anchors it by its own size.
             Addressables.RegisterPrefab("Prefab.StatusBar", root => Label(Sized(root, 100, 30), "Clock"));

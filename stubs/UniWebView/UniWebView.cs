@@ -1,8 +1,10 @@
-// Stand-in for UniWebView (web view plug-in): no page is rendered. A load finishes with status 200
-// on the next frame; a load of a "uniwebview://" URL is a message from the page, as the plug-in
-// reports a page's navigation to that scheme.
+// Stand-in for UniWebView (web view plug-in): no page is rendered. A load requests the http(s) URL
+// (GET) and reports the response's status as the page finished, or a failed request as a page error;
+// a load of a "uniwebview://" URL is a message from the page, as the plug-in reports a page's
+// navigation to that scheme. Results arrive on the main thread, a frame or more later.
 using System;
-using System.Collections;
+using System.Net.Http;
+using System.Threading.Tasks;
 using UnityEngine;
 
 public enum UniWebViewTransitionEdge
@@ -34,7 +36,36 @@ public class UniWebView : MonoBehaviour
     public static void SetAllowInlinePlay(bool flag) { }
     public static void SetAllowUniversalAccessFromFileURLs(bool flag) { }
 
-    public void Load(string url, bool skipEncoding = false, string readAccessURL = null) => StartCoroutine(Navigate(url));
+    private static readonly HttpClient s_Client = new HttpClient();
+
+    public async void Load(string url, bool skipEncoding = false, string readAccessURL = null)
+    {
+        await Task.Yield();
+        if (url.StartsWith("uniwebview://", StringComparison.OrdinalIgnoreCase))
+        {
+            OnMessageReceived?.Invoke(this, new UniWebViewMessage(url));
+            return;
+        }
+        if (!Uri.TryCreate(url, UriKind.Absolute, out var uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+        {
+            OnPageErrorReceived?.Invoke(this, -1002, "unsupported URL");
+            return;
+        }
+        int status;
+        try
+        {
+            using (var response = await s_Client.GetAsync(uri))
+            {
+                status = (int)response.StatusCode;
+            }
+        }
+        catch (HttpRequestException e)
+        {
+            OnPageErrorReceived?.Invoke(this, -1004, e.Message);
+            return;
+        }
+        OnPageFinished?.Invoke(this, status, url);
+    }
 
     public bool Show(bool fade = false, UniWebViewTransitionEdge transition = UniWebViewTransitionEdge.None, float duration = 0.4f, Action completionHandler = null)
     {
@@ -51,21 +82,4 @@ public class UniWebView : MonoBehaviour
     public void AddJavaScript(string jsString) { }
     public void SetUserAgent(string agent) { }
     public void UpdateFrame() { }
-
-    private IEnumerator Navigate(string url)
-    {
-        yield return null;
-        if (url.StartsWith("uniwebview://", StringComparison.OrdinalIgnoreCase))
-        {
-            OnMessageReceived?.Invoke(this, new UniWebViewMessage(url));
-        }
-        else if (Uri.TryCreate(url, UriKind.Absolute, out _))
-        {
-            OnPageFinished?.Invoke(this, 200, url);
-        }
-        else
-        {
-            OnPageErrorReceived?.Invoke(this, -1002, "unsupported URL");
-        }
-    }
 }

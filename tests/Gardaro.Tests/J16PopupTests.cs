@@ -71,7 +71,7 @@ namespace Gardaro.Tests
         }
 
         [Fact]
-        public void J16_CreatePopupOK_OpensTheContentsBasePopupWhoseButtonRunsItsActionAndCloses()
+        public void J16_CreatePopupOKAndYesNo_OpenTheContentsBasePopupWhoseButtonsRunTheirActionsAndClose()
         {
             var manager = StartScene();
             var ok = 0;
@@ -84,6 +84,15 @@ namespace Gardaro.Tests
             Tap(new Vector2(360f, 720f));
             EngineLoop.RunFrames(30);
             Assert.Equal(1, ok);
+            Assert.Empty(manager.PopupList);
+
+            // Yes/No: the base's button row puts No (added first) on the left, Yes on the right.
+            int yes = 0, no = 0;
+            PopupManager.CreatePopupYesNo("Notice", "NetworkError", () => yes++, () => no++);
+            EngineLoop.RunFrames(30);
+            Tap(new Vector2(240f, 720f));
+            EngineLoop.RunFrames(30);
+            Assert.Equal((0, 1), (yes, no));
             Assert.Empty(manager.PopupList);
         }
 

@@ -33,7 +33,12 @@ namespace Gardaro.Tests
             var track = new GameObject("Volume", typeof(Image));
             track.transform.SetParent(canvas.transform, false);
             ((RectTransform)track.transform).sizeDelta = new Vector2(400, 40);
+            var handle = new GameObject("Handle", typeof(Image));
+            handle.transform.SetParent(track.transform, false);
             var slider = track.AddComponent<SliderEx>();
+            slider.handleRect = (RectTransform)handle.transform;
+            slider.handleRect.sizeDelta = new Vector2(40, 0);
+            slider.targetGraphic = handle.GetComponent<Image>();
             slider.maxValue = 10;
             var sent = new List<float>();
             slider.onValueChanged.AddListener(sent.Add);
@@ -41,6 +46,13 @@ namespace Gardaro.Tests
             // Pressed a quarter of the way along, dragged to three quarters.
             J20InputGestureTests.Swipe(new Vector2(260, 720), new Vector2(460, 720), 2);
             Assert.Equal(new[] { 2.5f, 5f, 7.5f }, sent);
+            Assert.False(slider.IsHandlePressed);
+
+            // The handle moved with the value: a press at its new place is a press on the handle.
+            Input.SetTouches(new Touch { fingerId = 0, position = new Vector2(470, 720), phase = TouchPhase.Began });
+            EngineLoop.RunFrame();
+            Assert.True(slider.IsHandlePressed);
+            Input.SetTouches();
         }
 
         [Fact]

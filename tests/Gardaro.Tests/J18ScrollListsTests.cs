@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
+using FancyScrollView;
 using Qualatix.Gardaro.InputModule;
 using Qualatix.Gardaro.Lua;
 using Qualatix.Gardaro.UI;
+using SLua;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -186,6 +188,13 @@ namespace Gardaro.Tests
             J20InputGestureTests.Swipe(new Vector2(160, 850), new Vector2(160, 250), 6);
             Assert.Equal(0f, content.anchoredPosition.y, 3);
             Assert.Equal(0, content.GetChild(0).GetComponent<Row>().Index);
+            // One fast move far past the end stops at the last row (50 rows of 100 in a 300 view), and back past the start at the first.
+            J20InputGestureTests.Swipe(new Vector2(160, 600), new Vector2(160, 5600), 1);
+            Assert.Equal(4700f, content.anchoredPosition.y + content.GetChild(0).GetComponent<Row>().Index * 100f, 3);
+            Assert.Equal(49, content.GetChild(content.childCount - 1).GetComponent<Row>().Index);
+            J20InputGestureTests.Swipe(new Vector2(160, 850), new Vector2(160, -4150), 1);
+            Assert.Equal(0f, content.anchoredPosition.y, 3);
+            Assert.Equal(0, content.GetChild(0).GetComponent<Row>().Index);
 
             // 350 up over the reuse list: its first item index steps through 1, 2, 3 as the content follows.
             J20InputGestureTests.Swipe(new Vector2(560, 600), new Vector2(560, 950), 7);
@@ -194,6 +203,29 @@ namespace Gardaro.Tests
             J20InputGestureTests.Swipe(new Vector2(560, 580), new Vector2(560, 2380), 12);
             Assert.Equal(20 * 110 - 10 - 300, scroll.content.anchoredPosition.y, 3);
             Assert.Equal(0f, scroll.verticalNormalizedPosition, 3);
+
+            // A carousel of 5 at x 160..560, y 120..320: a drag to the left across its width selects the next item;
+            // far past its last item, or back past its first, it stops there.
+            var strip = Ui("carousel", canvas, new Vector2(400, 200), mid, mid, mid);
+            strip.anchoredPosition = new Vector2(0, -500);
+            strip.gameObject.SetActive(false);
+            strip.gameObject.AddComponent<Image>();
+            var carousel = strip.gameObject.AddComponent<GardaroFancyScrollView>();
+            carousel.Scroller = strip.gameObject.AddComponent<Scroller>();
+            carousel.OriginPrefab = Ui("cell", null, new Vector2(100, 100), mid, mid, mid).gameObject;
+            carousel.OriginPrefab.AddComponent<GardaroFancyCell>();
+            strip.gameObject.SetActive(true);
+            var selected = new List<int>();
+            carousel.OnUpdateSelectionEvent.AddListener(selected.Add);
+            carousel.UpdateData(new LuaTable[5]);
+            J20InputGestureTests.Swipe(new Vector2(460, 220), new Vector2(60, 220), 4);
+            Assert.Equal(1, selected.Last());
+            J20InputGestureTests.Swipe(new Vector2(460, 220), new Vector2(-3540, 220), 4);
+            Assert.Equal(4, selected.Last());
+            Assert.Contains(4, strip.GetComponentsInChildren<GardaroFancyCell>().Select(c => c.Index));
+            J20InputGestureTests.Swipe(new Vector2(160, 220), new Vector2(4160, 220), 4);
+            Assert.Equal(0, selected.Last());
+            Assert.Contains(0, strip.GetComponentsInChildren<GardaroFancyCell>().Select(c => c.Index));
         }
 
         [Fact]

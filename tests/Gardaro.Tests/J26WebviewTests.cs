@@ -7,35 +7,41 @@ using Xunit;
 
 namespace Gardaro.Tests
 {
-    /// <summary>J26 Web view: UniWebviewControl over the UniWebView stand-in.</summary>
-    public class J26WebviewTests
+    /// <summary>J26 Web view: the content's UniWebviewControl, made by WebviewControl.Create, over the UniWebView stand-in.</summary>
+    public class J26WebviewTests : System.IDisposable
     {
-        private readonly UniWebviewControl control;
-        private bool initialized;
+        private readonly ContentServer server = new ContentServer().Start();
+        private UniWebviewControl control;
 
         public J26WebviewTests()
         {
             EngineLoop.Reset();
-            var go = new GameObject("UniWebviewControl");
-            go.SetActive(false);
-            control = go.AddComponent<UniWebviewControl>();
-            control.UniWebView = go.AddComponent<UniWebView>();
-            control.WebviewFrame = new GameObject("Frame").AddComponent<RectTransform>();
-            control.OnInitialzeComplete.AddListener(() => initialized = true);
-            go.SetActive(true);
+            ContentServerSetup.StartAddressables(server);
+            // The prefab arrives on a later frame; Create hands back nothing yet.
+            Assert.Null(WebviewControl.Create(WebviewKind.Uniwebview));
+            Assert.True(EngineLoop.RunUntil(() => (control = Object.FindObjectsOfType<UniWebviewControl>().FirstOrDefault()) != null, 60));
             // Start hooks the web view's events and reports the control ready.
             EngineLoop.RunFrame();
+        }
+
+        public void Dispose()
+        {
+            GameManager.UpdateCheckComplete = false;
+            server.Stop();
         }
 
         [Fact]
         public void J26_UniWebviewControl_LoadsAPageTakesAMessageAndCloses()
         {
-            Assert.True(initialized);
+            Assert.Equal(WebviewKind.Uniwebview, control.Kind);
+            // Its frame covers the screen canvas.
+            Assert.Equal(new Vector2(Screen.width, Screen.height), control.WebviewFrame.rect.size);
             int loaded = 0, failed = 0;
-            control.LoadUrl("http://127.0.0.1/notice.html", () => loaded++, () => failed++);
+            control.LoadUrl(server.Url + "/Images/Sample.png", () => loaded++, () => failed++);
             Assert.Equal(0, loaded);
-            EngineLoop.RunFrame();
+            Assert.True(EngineLoop.RunUntil(() => loaded + failed > 0, 300));
             Assert.Equal((1, 0), (loaded, failed));
+            Assert.Contains(("/Images/Sample.png", 200), server.Requests);
 
             UniWebViewMessage? message = null;
             control.SetMessageReceivedEvent(m => message = m);
@@ -51,24 +57,23 @@ namespace Gardaro.Tests
         }
 
         [Fact]
-        public void J26_WebviewControl_CreateInstantiatesThePrefabOfItsKindWhichReportsAFailedPage()
+        public void J26_UniWebviewControl_ReportsAMissingPageAsLoadedAndAFailedOrBadURLAsFailed()
         {
-            using var server = new ContentServer().Start();
-            ContentServerSetup.StartAddressables(server);
+            int loaded = 0, failed = 0, code = 0;
+            control.OnLoadFailDetail = (c, _) => code = c;
+            // Any finished page counts, whatever its status.
+            control.LoadUrl(server.Url + "/notice.html", () => loaded++, () => failed++);
+            Assert.True(EngineLoop.RunUntil(() => loaded + failed > 0, 300));
+            Assert.Equal((1, 0), (loaded, failed));
+            Assert.Contains(("/notice.html", 404), server.Requests);
 
-            // The prefab arrives on a later frame; Create hands back nothing yet.
-            Assert.Null(WebviewControl.Create(WebviewKind.Uniwebview));
-            UniWebviewControl created = null;
-            Assert.True(EngineLoop.RunUntil(() => (created = Object.FindObjectsOfType<UniWebviewControl>().FirstOrDefault(c => c != control)) != null, 60));
-            Assert.Equal(WebviewKind.Uniwebview, created.Kind);
+            control.LoadUrl(ContentServerSetup.DeadUrl + "/notice.html", () => loaded++, () => failed++);
+            Assert.True(EngineLoop.RunUntil(() => failed > 0, 300));
+            Assert.Equal((1, 1, -1004), (loaded, failed, code));
 
-            EngineLoop.RunFrame();
-            int failed = 0, code = 0;
-            created.OnLoadFailDetail = (c, _) => code = c;
-            created.LoadUrl("not a url", null, () => failed++);
-            EngineLoop.RunFrame();
-            Assert.Equal((1, -1002), (failed, code));
-            GameManager.UpdateCheckComplete = false;
+            control.LoadUrl("not a url", null, () => failed++);
+            Assert.True(EngineLoop.RunUntil(() => failed > 1, 10));
+            Assert.Equal(-1002, code);
         }
 
         [Fact]
@@ -76,7 +81,7 @@ namespace Gardaro.Tests
         {
             var shouldClose = 0;
             control.OnShouldClose.AddListener(() => shouldClose++);
-            control.LoadSafeModeUrl("http://127.0.0.1/terms.html");
+            control.LoadSafeModeUrl(server.Url + "/terms.html");
             control.UniWebViewSafeBrowsing.Dismiss();
             Assert.Equal(1, shouldClose);
         }

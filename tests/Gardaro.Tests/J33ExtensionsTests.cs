@@ -19,6 +19,8 @@ namespace Gardaro.Tests
             var label = new GameObject("Label", typeof(Text)).GetComponent<Text>();
             label.SetText("Hello");
             Assert.Equal("Hello", label.text);
+            // A font not in UsingFonts gives way to the settings' DefaultFont.
+            Assert.Equal("DefaultFont", label.font.name);
 
             var image = new GameObject("Icon", typeof(Image)).GetComponent<Image>();
             image.SetSprite(Sprite.Create(new Texture2D(8, 8), new Rect(0, 0, 4, 2), new Vector2(0.5f, 0.5f)));

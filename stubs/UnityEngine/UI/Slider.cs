@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.UI.Slider (Unity UI): a value clamped to [minValue, maxValue], rounded when
 // wholeNumbers, raising onValueChanged through the overridable Set; a press or drag sets the value from the
-// pointer's place along the slider's rect, left to right.
+// pointer's place along the slider's rect, left to right. Each change moves the handle's anchors and the
+// fill's right anchor to the value's place, as Unity's slider does.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -52,6 +53,17 @@ namespace UnityEngine.UI
             if (m_WholeNumbers) newValue = Mathf.Round(newValue);
             if (m_Value == newValue) return;
             m_Value = newValue;
+            var normalized = m_MaxValue != m_MinValue ? (newValue - m_MinValue) / (m_MaxValue - m_MinValue) : 0f;
+            if (fillRect != null)
+            {
+                fillRect.anchorMin = Vector2.zero;
+                fillRect.anchorMax = new Vector2(normalized, 1f);
+            }
+            if (handleRect != null)
+            {
+                handleRect.anchorMin = new Vector2(normalized, 0f);
+                handleRect.anchorMax = new Vector2(normalized, 1f);
+            }
             if (sendCallback) onValueChanged.Invoke(newValue);
         }
     }

@@ -141,10 +141,20 @@ namespace Qualatix.Gardaro.UI
         {
             Vector2 delta = viewRect.InverseTransformPoint(eventData.position) - viewRect.InverseTransformPoint(eventData.position - eventData.delta);
             content.anchoredPosition += GetVector(GetDimension(delta));
+            StopAtEnds();
+        }
+
+        /// <summary>
+        /// Moves a finite list's content back to its first or last row when that row has passed
+        /// its edge of the view; returns whether it moved.
+        /// </summary>
+        private bool StopAtEnds()
+        {
             if (totalCount < 0)
             {
-                return;
+                return false;
             }
+            Vector2 position = content.anchoredPosition;
             // Edges measured toward the start (GetDimension): the first row's edge has the larger value.
             Bounds view = ViewBounds(), bounds = ContentBounds();
             float viewStart = Mathf.Max(GetDimension(view.min), GetDimension(view.max));
@@ -160,6 +170,7 @@ namespace Qualatix.Gardaro.UI
             {
                 content.anchoredPosition += GetVector(viewStart - contentStart);
             }
+            return content.anchoredPosition != position;
         }
 
         protected virtual void LateUpdate()
@@ -168,7 +179,8 @@ namespace Qualatix.Gardaro.UI
             {
                 return;
             }
-            for (int pass = 0; pass < 100 && UpdateItems(ViewBounds(), ContentBounds()); pass++)
+            // Rows refilled after a fast move may show the list past an end, so the ends are checked again.
+            for (int pass = 0; pass < 100 && (UpdateItems(ViewBounds(), ContentBounds()) || StopAtEnds()); pass++)
             {
                 LayoutRows();
             }
