@@ -4,6 +4,7 @@
 // names its scripts (the stand-ins cannot reference the game's assembly). ContentServer registers them with
 // Addressables when it starts, and again after each engine reset while it runs.
 using System;
+using TMPro;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UI;
@@ -44,16 +45,44 @@ namespace GameServer
                 // A screen canvas whose frame covers it: the page's place.
                 root.AddComponent<Canvas>();
                 root.AddComponent<CanvasScaler>();
-                var frame = Child(root, "Frame");
-                frame.anchorMin = Vector2.zero;
-                frame.anchorMax = Vector2.one;
-                frame.sizeDelta = Vector2.zero;
+                var frame = Cover(root, "Frame");
                 var control = Add(root, "Qualatix.Gardaro.Webview.UniWebviewControl");
                 Set(control, "UniWebView", root.AddComponent<UniWebView>());
                 Set(control, "WebviewFrame", frame);
             });
             // The clock's place: CameraManager sizes and anchors it by its own size.
             Addressables.RegisterPrefab("Prefab.StatusBar", root => Label(Sized(root, 100, 30), "Clock"));
+            // The test console: a button in the top left corner shows or hides the test view, whose toggle
+            // shows or hides the console (input, execute button, command and result texts); execute buttons
+            // go under ButtonRoot, made from a template that sits beside the prefab, as a prefab asset does.
+            Addressables.RegisterPrefab("Prefab.TestManager", root =>
+            {
+                root.AddComponent<Canvas>();
+                root.AddComponent<CanvasScaler>();
+                root.AddComponent<GraphicRaycaster>();
+                var view = Cover(root, "TestView");
+                var console = Place(Child(view.gameObject, "ConsoleView"), 160, 0, 560, 600);
+                console.gameObject.SetActive(false);
+                var buttonRoot = Place(Child(view.gameObject, "ButtonRoot"), 0, 80, 160, 600);
+                buttonRoot.gameObject.AddComponent<VerticalLayoutGroup>();
+                var template = Place(Child(root.transform.parent.gameObject, "LuaExcuteButton"), 0, 0, 160, 60).gameObject;
+                template.AddComponent<Image>();
+                var excuteButton = Add(template, "Qualatix.Gardaro.Lua.Test.LuaCommandExcuteButton");
+                Child(template, "Text").gameObject.AddComponent<TextMeshProUGUI>();
+
+                var manager = Add(root, "Qualatix.Gardaro.Manager.TestManager");
+                Set(manager, "TestView", view);
+                Set(manager, "TestButton", Widget<Button>(root, "TestButton", 0, 0, 80, 80));
+                Set(manager, "ConsoleInterfaceToggle", Widget<Toggle>(view.gameObject, "ConsoleInterfaceToggle", 80, 0, 80, 80));
+                Set(manager, "ConsoleView", console);
+                Set(manager, "ButtonRoot", buttonRoot);
+                Set(manager, "ConsoleInputField", Widget<TMP_InputField>(console.gameObject, "ConsoleInputField", 0, 0, 440, 80));
+                Set(manager, "InitLuaBufferExcutor", Add(Child(root, "InitLuaBufferExcutor").gameObject, "Qualatix.Gardaro.Lua.Test.LuaBufferExcutor"));
+                Set(manager, "Prefab_LuaExcuteButton", excuteButton);
+                Set(manager, "TestInfoText", Place(Child(console.gameObject, "TestInfoText"), 0, 80, 560, 40).gameObject.AddComponent<Text>());
+                Set(manager, "ExcuteButton", Widget<Button>(console.gameObject, "ExcuteButton", 440, 0, 120, 80));
+                Set(manager, "ResultText", Place(Child(console.gameObject, "ResultText"), 0, 120, 560, 480).gameObject.AddComponent<TextMeshProUGUI>());
+            });
         }
 
         private static Type GameType(string name) => Type.GetType(name + ", Gardaro", true);
@@ -73,6 +102,33 @@ namespace GameServer
             var child = new GameObject(name, typeof(RectTransform));
             child.transform.SetParent(parent.transform, false);
             return (RectTransform)child.transform;
+        }
+
+        /// <summary>A child stretched over its parent.</summary>
+        private static RectTransform Cover(GameObject parent, string name)
+        {
+            var rt = Child(parent, name);
+            rt.anchorMin = Vector2.zero;
+            rt.anchorMax = Vector2.one;
+            rt.sizeDelta = Vector2.zero;
+            return rt;
+        }
+
+        /// <summary>Places rt at x, y from its parent's top left corner, measured down.</summary>
+        private static RectTransform Place(RectTransform rt, float x, float y, float width, float height)
+        {
+            rt.anchorMin = rt.anchorMax = rt.pivot = new Vector2(0, 1);
+            rt.anchoredPosition = new Vector2(x, -y);
+            rt.sizeDelta = new Vector2(width, height);
+            return rt;
+        }
+
+        /// <summary>A placed child with an Image and the selectable T on it.</summary>
+        private static T Widget<T>(GameObject parent, string name, float x, float y, float width, float height) where T : Component
+        {
+            var go = Place(Child(parent, name), x, y, width, height).gameObject;
+            go.AddComponent<Image>();
+            return go.AddComponent<T>();
         }
 
         /// <summary>A child Text with the game's StringTableComponent, as the game's labels have.</summary>

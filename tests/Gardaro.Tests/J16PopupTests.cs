@@ -61,7 +61,7 @@ namespace Gardaro.Tests
             return task.Result;
         }
 
-        private static void Tap(Vector2 at)
+        internal static void Tap(Vector2 at)
         {
             Input.SetTouches(new Touch { fingerId = 0, position = at, phase = TouchPhase.Began });
             EngineLoop.RunFrame();

@@ -1,3 +1,5 @@
+using System.Reflection;
+using GameServer;
 using Qualatix.Gardaro.Common;
 using Qualatix.Gardaro.Lua.Test;
 using Qualatix.Gardaro.Manager;
@@ -12,6 +14,36 @@ namespace Gardaro.Tests
     /// <summary>J34 Dev tools: TestManager and the console's LuaBufferExcutor.</summary>
     public class J34DevToolsTests
     {
+        [Fact]
+        public void J34_TestConsole_LoadsOnceAndListsACommandWithItsResultOrError()
+        {
+            // The flag lives for the process; earlier tests may have started the program already.
+            typeof(FlowManager).GetField("isTestMangaerLoaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            using var server = new ContentServer().Start();
+            J1StartTests.LoadFirstScene(server);
+            Assert.True(EngineLoop.RunUntil(J1StartTests.Started, 3000));
+            TestManager manager = null;
+            Assert.True(EngineLoop.RunUntil(() => (manager = Object.FindObjectOfType<TestManager>()) != null, 300));
+            FlowManager.LoadTestManager();
+            EngineLoop.RunFrames(10);
+            Assert.Single(Object.FindObjectsOfType<TestManager>());
+
+            // A tap on the top left corner button shows the test view, one on the toggle beside it the console.
+            Assert.False(manager.TestView.gameObject.activeSelf);
+            J16PopupTests.Tap(new Vector2(40, 1400));
+            J16PopupTests.Tap(new Vector2(120, 1400));
+            Assert.True(manager.ConsoleView.gameObject.activeInHierarchy);
+
+            manager.ConsoleInputField.text = "return 6 * 7";
+            manager.ExcuteButton.onClick.Invoke();
+            Assert.Equal("return 6 * 7", manager.TestInfoText.text);
+            Assert.Equal("<color=green>return 6 * 7</color>\n42", manager.ResultText.text);
+            manager.ConsoleInputField.text = "error('boom')";
+            manager.ExcuteButton.onClick.Invoke();
+            Assert.StartsWith("<color=green>return 6 * 7</color>\n42\n<color=green>error('boom')</color>\n<color=#a52a2aff>", manager.ResultText.text);
+            Assert.Contains("boom", manager.ResultText.text.Split('\n')[3]);
+        }
+
         [Fact]
         public void J34_TestManager_IsTheSingletonLuaReachesThroughGetInstance()
         {

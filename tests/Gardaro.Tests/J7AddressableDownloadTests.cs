@@ -35,7 +35,7 @@ namespace Gardaro.Tests
             var manager = StartAddressables(server);
             Assert.True(manager.AddressablesReady);
             Assert.True(manager.HasKey("LuaSample"));
-            Assert.Equal(11, manager.AddressableAssetsAssetDatas.Count);
+            Assert.Equal(12, manager.AddressableAssetsAssetDatas.Count);
             Assert.Equal(234L, Run(manager.CheckDownloadSize("AA_All")));
 
             var progress = new List<float>();

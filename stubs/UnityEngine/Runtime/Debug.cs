@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Debug (Unity engine): writes to the console and raises
-// Application.logMessageReceived on the main thread.
+// Application.logMessageReceived on the main thread. isDebugBuild is true, as in the editor, unless the
+// host sets it.
 using System;
 
 namespace UnityEngine
@@ -7,6 +8,8 @@ namespace UnityEngine
     public static class Debug
     {
         private static readonly object s_Lock = new object();
+
+        public static bool isDebugBuild { get; set; } = true;
 
         public static void Log(object message) => Write(LogType.Log, message, null);
         public static void Log(object message, Object context) => Write(LogType.Log, message, null);

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.UI.Toggle and ToggleGroup (Unity UI): the on/off state, its event and the
-// group that keeps at most one toggle on (exactly one unless allowSwitchOff).
+// Stand-in for UnityEngine.UI.Toggle and ToggleGroup (Unity UI): the on/off state, switched by a click,
+// its event and the group that keeps at most one toggle on (exactly one unless allowSwitchOff).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Toggle : Selectable
+    public class Toggle : Selectable, IPointerClickHandler
     {
         [Serializable]
         public class ToggleEvent : UnityEvent<bool> { }
@@ -37,6 +37,11 @@ namespace UnityEngine.UI
         }
 
         public void SetIsOnWithoutNotify(bool value) => Set(value, false);
+
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+            if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable()) isOn = !isOn;
+        }
 
         private void Set(bool value, bool sendCallback)
         {

@@ -199,6 +199,15 @@ namespace Qualatix.Gardaro.Manager
         [DoNotToLua]
         public static async void LoadTestManager()
         {
+            // The test console is loaded once per run.
+            if (isTestMangaerLoaded)
+            {
+                return;
+            }
+            isTestMangaerLoaded = true;
+            // Its prefab is in the downloaded content, as PopupManager's are.
+            await Awaiters.Until(() => UnitySingleton<AddressableAssetsManager>.Instance.DownloadComplete);
+            await UnitySingleton<AddressableAssetsManager>.Instance.InstantiateAsync("Prefab.TestManager");
         }
 
         private static bool isUnInitializeAsyncRegistered = false;

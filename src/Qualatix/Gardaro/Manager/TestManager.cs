@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Qualatix.Gardaro.Common;
 using Qualatix.Gardaro.Lua.Test;
@@ -81,6 +82,7 @@ namespace Qualatix.Gardaro.Manager
 		public List<LuaExcuteData> LuaExcuteDatas = new List<LuaExcuteData>();
 
 		LuaState mainState;
+		readonly List<OutputRecord> records = new List<OutputRecord>();
 
 		/// <summary>
 		/// A static accessor so Lua can reach the singleton through the bound GetInstance.
@@ -98,16 +100,57 @@ namespace Qualatix.Gardaro.Manager
 			await Task.CompletedTask;
 		}
 
+		/// <summary>
+		/// Waits for the main Lua state, then wires the views and buttons, adds one execute button
+		/// per LuaExcuteDatas entry in Order and runs the init buffer once.
+		/// </summary>
 		async void Start()
 		{
+			await Awaiters.Until(() => LuaState.main != null);
+			mainState = LuaState.main;
+			TestView.gameObject.SetActive(HaveTestUI);
+			TestButton.onClick.AddListener(OnClick_TestView);
+			ConsoleInterfaceToggle.onValueChanged.AddListener(isOn => ConsoleView.gameObject.SetActive(isOn));
+			foreach (var data in LuaExcuteDatas.OrderBy(data => data.Order))
+			{
+				Instantiate(Prefab_LuaExcuteButton, ButtonRoot).Init(data.ButtonText, data.ExcuteCommand);
+			}
+			InitLuaBufferExcutor.Excute();
+			ExcuteButton.onClick.AddListener(ExcuteConsoleCommand);
 		}
 
 		void Awake()
 		{
+			canvas = GetComponent<Canvas>();
 		}
 
 		public void OnClick_TestView()
 		{
+			TestView.gameObject.SetActive(!TestView.gameObject.activeSelf);
+		}
+
+		/// <summary>
+		/// Runs the console's text in the main Lua state and lists every command so far with what
+		/// it returned or its error. An empty command runs nothing.
+		/// </summary>
+		void ExcuteConsoleCommand()
+		{
+			var command = ConsoleInputField.text;
+			if (string.IsNullOrEmpty(command))
+			{
+				return;
+			}
+			TestInfoText.text = command;
+			records.Add(new OutputRecord(command, OutputRecord.OutputType.Input));
+			try
+			{
+				records.Add(new OutputRecord($"{mainState.doString(command, "console")}", OutputRecord.OutputType.Log));
+			}
+			catch (Exception e)
+			{
+				records.Add(new OutputRecord(e.Message, OutputRecord.OutputType.Err));
+			}
+			ResultText.text = string.Join("\n", records.Select(record => record.text));
 		}
 
 		public override Task UnInitialize()
