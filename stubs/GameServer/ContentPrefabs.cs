@@ -4,6 +4,7 @@
 // names its scripts (the stand-ins cannot reference the game's assembly). ContentServer registers them with
 // Addressables when it starts, and again after each engine reset while it runs.
 using System;
+using System.Collections;
 using TMPro;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
@@ -79,6 +80,11 @@ namespace GameServer
                 Set(manager, "ConsoleInputField", Widget<TMP_InputField>(console.gameObject, "ConsoleInputField", 0, 0, 440, 80));
                 Set(manager, "InitLuaBufferExcutor", Add(Child(root, "InitLuaBufferExcutor").gameObject, "Qualatix.Gardaro.Lua.Test.LuaBufferExcutor"));
                 Set(manager, "Prefab_LuaExcuteButton", excuteButton);
+                // One plain command entry: each tap of its button counts in a Lua global.
+                var entry = Activator.CreateInstance(GameType("Qualatix.Gardaro.Lua.Test.LuaExcuteData"));
+                Set(entry, "ButtonText", "Count");
+                Set(entry, "ExcuteCommand", "ConsoleTaps = (ConsoleTaps or 0) + 1");
+                ((IList)manager.GetType().GetField("LuaExcuteDatas").GetValue(manager)).Add(entry);
                 Set(manager, "TestInfoText", Place(Child(console.gameObject, "TestInfoText"), 0, 80, 560, 40).gameObject.AddComponent<Text>());
                 Set(manager, "ExcuteButton", Widget<Button>(console.gameObject, "ExcuteButton", 440, 0, 120, 80));
                 Set(manager, "ResultText", Place(Child(console.gameObject, "ResultText"), 0, 120, 560, 480).gameObject.AddComponent<TextMeshProUGUI>());
@@ -89,7 +95,7 @@ namespace GameServer
 
         private static Component Add(GameObject go, string type) => go.AddComponent(GameType(type));
 
-        private static void Set(Component component, string field, object value) => component.GetType().GetField(field).SetValue(component, value);
+        private static void Set(object target, string field, object value) => target.GetType().GetField(field).SetValue(target, value);
 
         private static GameObject Sized(GameObject go, float width, float height)
         {

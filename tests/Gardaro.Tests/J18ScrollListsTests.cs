@@ -41,8 +41,8 @@ namespace Gardaro.Tests
 
         private static readonly Vector2 Top = new Vector2(0.5f, 1f);
 
-        /// <summary>A 200x300 LoopVerticalScrollRect of 50 rows of 100 (the view gets an Image when under a canvas); returns its content.</summary>
-        private static RectTransform LoopList(Transform parent, Vector2 anchor, Vector2 position)
+        /// <summary>A 200x300 LoopVerticalScrollRect of 50 rows of 100, or as many as given (the view gets an Image when under a canvas); returns its content.</summary>
+        private static RectTransform LoopList(Transform parent, Vector2 anchor, Vector2 position, int rows = 50)
         {
             var view = Ui("loop", parent, new Vector2(200, 300), anchor, anchor, new Vector2(0.5f, 0.5f));
             view.anchoredPosition = position;
@@ -55,7 +55,7 @@ namespace Gardaro.Tests
             var loop = view.gameObject.AddComponent<LoopVerticalScrollRect>();
             loop.content = content;
             loop.prefabSource = new LoopScrollPrefabSource { prefabObj = prefab, poolSize = 2 };
-            view.gameObject.AddComponent<InitOnStart>().totalCount = 50;
+            view.gameObject.AddComponent<InitOnStart>().totalCount = rows;
             view.gameObject.SetActive(true);
             return content;
         }
@@ -171,8 +171,8 @@ namespace Gardaro.Tests
             new GameObject("EventSystem", typeof(EventSystem), typeof(StandaloneInputModuleCustom));
             var canvas = new GameObject("Canvas", typeof(Canvas), typeof(CanvasScaler), typeof(GraphicRaycaster)).transform;
             var mid = new Vector2(0.5f, 0.5f);
-            // The loop list at screen x 60..260 and the reuse list of 20 at x 460..660, both at y 570..870.
-            var content = LoopList(canvas, mid, new Vector2(-200, 0));
+            // The loop list of 28 at screen x 60..260 and the reuse list of 20 at x 460..660, both at y 570..870.
+            var content = LoopList(canvas, mid, new Vector2(-200, 0), 28);
             var list = ReuseList(canvas, mid, new Vector2(200, 0));
             var scroll = list.ScrollRect;
             var starts = new List<int>();
@@ -188,10 +188,10 @@ namespace Gardaro.Tests
             J20InputGestureTests.Swipe(new Vector2(160, 850), new Vector2(160, 250), 6);
             Assert.Equal(0f, content.anchoredPosition.y, 3);
             Assert.Equal(0, content.GetChild(0).GetComponent<Row>().Index);
-            // One fast move far past the end stops at the last row (50 rows of 100 in a 300 view), and back past the start at the first.
+            // One fast move many views past the end stops at the last row (28 rows of 100 in a 300 view), and back past the start at the first.
             J20InputGestureTests.Swipe(new Vector2(160, 600), new Vector2(160, 5600), 1);
-            Assert.Equal(4700f, content.anchoredPosition.y + content.GetChild(0).GetComponent<Row>().Index * 100f, 3);
-            Assert.Equal(49, content.GetChild(content.childCount - 1).GetComponent<Row>().Index);
+            Assert.Equal(2500f, content.anchoredPosition.y + content.GetChild(0).GetComponent<Row>().Index * 100f, 3);
+            Assert.Equal(27, content.GetChild(content.childCount - 1).GetComponent<Row>().Index);
             J20InputGestureTests.Swipe(new Vector2(160, 850), new Vector2(160, -4150), 1);
             Assert.Equal(0f, content.anchoredPosition.y, 3);
             Assert.Equal(0, content.GetChild(0).GetComponent<Row>().Index);

@@ -15,7 +15,7 @@ namespace Gardaro.Tests
     public class J34DevToolsTests
     {
         [Fact]
-        public void J34_TestConsole_LoadsOnceAndListsACommandWithItsResultOrError()
+        public void J34_TestConsole_LoadsOnceRunsItsCommandButtonsAndListsACommandWithItsResultOrError()
         {
             // The flag lives for the process; earlier tests may have started the program already.
             typeof(FlowManager).GetField("isTestMangaerLoaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
@@ -33,6 +33,11 @@ namespace Gardaro.Tests
             J16PopupTests.Tap(new Vector2(40, 1400));
             J16PopupTests.Tap(new Vector2(120, 1400));
             Assert.True(manager.ConsoleView.gameObject.activeInHierarchy);
+            // The content's one command entry has its labelled button at the top of ButtonRoot; each tap runs its command.
+            Assert.Equal("Count", manager.ButtonRoot.GetComponentInChildren<LuaCommandExcuteButton>().Text.text);
+            J16PopupTests.Tap(new Vector2(80, 1330));
+            J16PopupTests.Tap(new Vector2(80, 1330));
+            Assert.Equal(2L, LuaState.main["ConsoleTaps"]);
 
             manager.ConsoleInputField.text = "return 6 * 7";
             manager.ExcuteButton.onClick.Invoke();

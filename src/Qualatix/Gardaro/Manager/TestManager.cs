@@ -108,7 +108,6 @@ namespace Qualatix.Gardaro.Manager
 		{
 			await Awaiters.Until(() => LuaState.main != null);
 			mainState = LuaState.main;
-			TestView.gameObject.SetActive(HaveTestUI);
 			TestButton.onClick.AddListener(OnClick_TestView);
 			ConsoleInterfaceToggle.onValueChanged.AddListener(isOn => ConsoleView.gameObject.SetActive(isOn));
 			foreach (var data in LuaExcuteDatas.OrderBy(data => data.Order))
@@ -117,6 +116,8 @@ namespace Qualatix.Gardaro.Manager
 			}
 			InitLuaBufferExcutor.Excute();
 			ExcuteButton.onClick.AddListener(ExcuteConsoleCommand);
+			// Hidden last: the buttons find their labels only while the view is active.
+			TestView.gameObject.SetActive(HaveTestUI);
 		}
 
 		void Awake()

@@ -179,8 +179,8 @@ namespace Qualatix.Gardaro.UI
             {
                 return;
             }
-            // Rows refilled after a fast move may show the list past an end, so the ends are checked again.
-            for (int pass = 0; pass < 100 && (UpdateItems(ViewBounds(), ContentBounds()) || StopAtEnds()); pass++)
+            // A fast move may leave the list past an end, so the ends are checked before each refill.
+            for (int pass = 0; pass < 100 && (StopAtEnds() | UpdateItems(ViewBounds(), ContentBounds())); pass++)
             {
                 LayoutRows();
             }
