@@ -94,12 +94,16 @@ public class JsonUtil
 
         // Read btye with fileStream.
         byte[] chars = new byte[bufferSize];
-        fileStream.Read(chars, 0, chars.Length);
+        System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+        int readCount;
+        while ((readCount = fileStream.Read(chars, 0, chars.Length)) > 0) {
+            memoryStream.Write(chars, 0, readCount);
+        }
         fileStream.Close();
 
         // Convert bytes to string.
         UTF8Encoding temp = new UTF8Encoding(true);
-        string str = temp.GetString(chars);
+        string str = temp.GetString(memoryStream.ToArray());
 
         Debugger.Log("Decode string " + str);
 

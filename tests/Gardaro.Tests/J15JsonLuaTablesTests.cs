@@ -63,7 +63,8 @@ namespace Gardaro.Tests
         public void J15_DecodeFile_CallsBackOnLaterFrames()
         {
             string path = Path.Combine(Application.persistentDataPath, "data.json");
-            File.WriteAllText(path, "{\"k\":\"v\",\"list\":[1,2,3]}");
+            // Past the 3 MB read buffer.
+            File.WriteAllText(path, "{\"k\":\"v\",\"pad\":\"" + new string('x', 3 * 1024 * 1024) + "\",\"list\":[1,2,3]}");
             Assert.Equal("v", JsonUtil.DecodeFile(path)["k"]);
             // The callback form goes through the LuaAutoJson.Parse that luaInit defines.
             ContentServerSetup.Run(LuaManager.Instance.Initialize());
