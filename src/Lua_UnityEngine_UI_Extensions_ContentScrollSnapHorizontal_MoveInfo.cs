@@ -18,7 +18,7 @@ public class Lua_UnityEngine_UI_Extensions_ContentScrollSnapHorizontal_MoveInfo 
 			// real arguments.
 			int argc = LuaDLL.lua_gettop(l);
 			UnityEngine.UI.Extensions.ContentScrollSnapHorizontal.MoveInfo o;
-			if(argc==0){
+			if(argc==1){
 				o=new UnityEngine.UI.Extensions.ContentScrollSnapHorizontal.MoveInfo();
 				// The first pushed value, true, tells the caller that the call succeeded. The
 				// object pushed after it is the result, so two values are returned.

@@ -89,8 +89,10 @@ namespace Gardaro.Tests
                 local chained = BitUtil.Create(12):AND(10):OR(1).Value
                 JsonUtil.coroutineRunTime = 45
                 local utc = System.DateTime(2020, 1, 2, 3, 4, 5, 1)
-                return made.Value, chained, BitUtil.LeftShift(1, 3), JsonUtil.coroutineRunTime, utc.Kind, utc.Year");
-            Assert.Equal(new object[] { 6L, 9L, 8L, 45L, (long)DateTimeKind.Utc, 2020L }, r);
+                local move = UnityEngine.UI.Extensions.ContentScrollSnapHorizontal.MoveInfo()
+                move.index = 3
+                return made.Value, chained, BitUtil.LeftShift(1, 3), JsonUtil.coroutineRunTime, utc.Kind, utc.Year, move.index");
+            Assert.Equal(new object[] { 6L, 9L, 8L, 45L, (long)DateTimeKind.Utc, 2020L, 3L }, r);
             Assert.Equal(45, JsonUtil.coroutineRunTime);
             JsonUtil.coroutineRunTime = 30;
 
