@@ -167,7 +167,7 @@ namespace Qualatix.Gardaro.Common
                     case "togglegroupex":
                         return "UnityEngine.UI.ToggleGroupEx";
                     case "progressbar":
-                        return "Qualatix.Gardaro.ProgressBar";
+                        return "Qualatix.Gardaro.UI.ProgressBar";
                     case "camera":
                         return "UnityEngine.Camera";
                     case "animator":
