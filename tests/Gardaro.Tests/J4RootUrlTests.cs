@@ -36,6 +36,9 @@ namespace Gardaro.Tests
             container.LoadFromJson("[{\"Id\":0,\"Name\":\"A\",\"Country\":\"en\",\"Url\":\"http://127.0.0.1:3\"}]");
             Assert.Equal(1, container.UrlCount);
             Assert.Contains("127.0.0.1:3", File.ReadAllText(SavedFile));
+            // A "null" list from the server falls back to the defaults.
+            container.LoadFromJson("null");
+            Assert.Equal(4, container.UrlCount);
 
             container.Delete();
             Assert.False(File.Exists(SavedFile));

@@ -104,8 +104,7 @@ namespace Qualatix.Gardaro.Common
         /// <summary>
         /// With isReset true the saved file is ignored and the defaults are written over it.
         /// Otherwise an empty file also yields the defaults. Any failure deletes the file and
-        /// retries without a reset. If that retry fails too, for example because defaults cannot be
-        /// written, it keeps recursing.
+        /// falls back to the defaults in memory, which are written once more.
         /// </summary>
         public void Load(bool isReset = false)
         {
@@ -123,8 +122,8 @@ namespace Qualatix.Gardaro.Common
                 {
                     gameRootUrls = JsonConvert.DeserializeObject<List<GameRootUrl>>(json);
                     
-                    // An empty saved list counts as corrupt, so the catch deletes the file and the
-                    // retry rebuilds the defaults.
+                    // An empty saved list counts as corrupt, so the catch deletes the file and
+                    // rebuilds the defaults.
                     if (gameRootUrls.Count == 0)
                         throw new Exception($"ResourceBaseUrls.Count 0");
                     
@@ -143,7 +142,10 @@ namespace Qualatix.Gardaro.Common
             {
                 Debug.LogError($"GameRootUrlContainer.Load fail : " + e.Message);
                 Delete();
-                Load(false);
+                gameRootUrls = new List<GameRootUrl>(defaultUrls);
+                Save();
+                IsLoad = true;
+                CheckS3InLive();
             }
         }
 
@@ -162,8 +164,7 @@ namespace Qualatix.Gardaro.Common
 
         /// <summary>
         /// On bad input the list falls back to the defaults, and the staging entry is removed in
-        /// both paths. A "null" JSON literal gives a null list, which is saved, and then the
-        /// removal throws outside the try.
+        /// both paths. A "null" JSON literal counts as bad input.
         /// </summary>
         public void LoadFromJson(string json)
         {
@@ -175,6 +176,8 @@ namespace Qualatix.Gardaro.Common
                 Debug.Log($"GameRootUrlContainer.LoadFromJson : {json}");
                 
                 gameRootUrls = JsonConvert.DeserializeObject<List<GameRootUrl>>(json);
+                if (gameRootUrls == null)
+                    throw new Exception($"GameRootUrlContainer.LoadFromJson : list is null");
                 Save();
             }
             catch (Exception e)
@@ -195,7 +198,7 @@ namespace Qualatix.Gardaro.Common
             
             // Only the first match is removed. The name check is case-insensitive, while the url
             // check is case-sensitive.
-            var index = gameRootUrls.FindIndex( v => (v.Name.ToUpper().Equals("S3") || v.Url.Contains("s3.")));
+            var index = gameRootUrls.FindIndex( v => ((v.Name?.ToUpper().Equals("S3") ?? false) || v.Url.Contains("s3.")));
 
             if (index != -1)
             {
