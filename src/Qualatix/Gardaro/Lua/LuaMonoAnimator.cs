@@ -117,9 +117,9 @@ namespace Qualatix.Gardaro.Lua
 			if (luaOnAnimatorComplete != null)
 			{
 				currentStateInfo = stateInfo;
-				// Remaining length times speed. For example, length 2, normalizedTime 0.25 and
-				// speed 1 give (2 - 0.5) * 1 = 1.5 seconds.
-				float time = (stateInfo.length - stateInfo.normalizedTime * stateInfo.length) * stateInfo.speed;
+				// Remaining length divided by speed. For example, length 2, normalizedTime 0.25 and
+				// speed 1 give (2 - 0.5) / 1 = 1.5 seconds.
+				float time = (stateInfo.length - stateInfo.normalizedTime * stateInfo.length) / stateInfo.speed;
 				// Invoke finds the method by name, so renaming OnComplete silently stops
 				// completion callbacks.
 				Invoke("OnComplete", time);
