@@ -56,6 +56,11 @@ namespace Qualatix.Gardaro.Lua
         /// </summary>
         public object CallStateFunc(string funName, params object[] args)
         {
+            if (luaTable == null)
+            {
+                return null;
+            }
+
             LuaFunction func = luaTable[funName] as LuaFunction;
             if (func == null)
             {
@@ -141,6 +146,11 @@ namespace Qualatix.Gardaro.Lua
             {
                 luaTable.Dispose();
                 luaTable = null;
+                luaUpdate = null;
+                luaFixedUpdate = null;
+                luaLateUpdate = null;
+                luaOnDisable = null;
+                luaOnEnable = null;
             }
         }
         void OnDestroy()
