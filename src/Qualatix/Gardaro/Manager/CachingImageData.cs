@@ -50,6 +50,8 @@ namespace Qualatix.Gardaro.Manager
 			// its CPU-side copy.
 			if (!Texture.LoadImage(bytes, true))
 			{
+				UnityEngine.Object.DestroyImmediate(Texture);
+				Texture = null;
 				throw new Exception("Texture Load faile: " + FileName);
 			}
 
