@@ -94,71 +94,76 @@ namespace Qualatix.Gardaro.Manager
             UnitySingleton<AppStatusManager>.Instance.OnNetworkReachabilityChanged
             .AddListener(NetworkReachabilityChanged);
 
-            // A check after every await lets a network loss or a shutdown stop startup between
-            // steps; the remaining services are then left uninitialized and isInit stays false.
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+            try
+            {
+                // A check after every await lets a network loss or a shutdown stop startup between
+                // steps; the remaining services are then left uninitialized and isInit stays false.
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<CoroutineManager>.Instance.Initialize();
+                await UnitySingleton<CoroutineManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<GameManager>.Instance.Initialize();
+                await UnitySingleton<GameManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<GameSceneManager>.Instance.Initialize();
+                await UnitySingleton<GameSceneManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<AnalyticsManager>.Instance.Initialize();
+                await UnitySingleton<AnalyticsManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<LanguageManager>.Instance.Initialize();
+                await UnitySingleton<LanguageManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<CameraManager>.Instance.Initialize();
+                await UnitySingleton<CameraManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<LuaManager>.Instance.Initialize();
+                await UnitySingleton<LuaManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<IAPManager>.Instance.Initialize();
+                await UnitySingleton<IAPManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            await UnitySingleton<LoginSceneManager>.Instance.Initialize();
+                await UnitySingleton<LoginSceneManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
+                
+                await UnitySingleton<SoundManager>.Instance.Initialize();
+
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
             
-            await UnitySingleton<SoundManager>.Instance.Initialize();
+                await UnitySingleton<ResourceManager>.Instance.Initialize();
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
-        
-            await UnitySingleton<ResourceManager>.Instance.Initialize();
+                if (CancellationTokenSource.IsCancellationRequested)
+                    return;
 
-            if (CancellationTokenSource.IsCancellationRequested)
-                return;
-
-            await UnitySingleton<InputManager>.Instance.Initialize();
-            
-            // Network monitoring stops after InputManager, so a disconnect during the later steps
-            // no longer cancels startup.
-            UnitySingleton<AppStatusManager>.Instance.OnNetworkReachabilityChanged.RemoveListener(NetworkReachabilityChanged);
+                await UnitySingleton<InputManager>.Instance.Initialize();
+            }
+            finally
+            {
+                // Network monitoring stops after InputManager, so a disconnect during the later steps
+                // no longer cancels startup.
+                UnitySingleton<AppStatusManager>.Instance.OnNetworkReachabilityChanged.RemoveListener(NetworkReachabilityChanged);
+            }
 
             if (CancellationTokenSource.IsCancellationRequested)
             return;
