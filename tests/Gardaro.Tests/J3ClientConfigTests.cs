@@ -56,15 +56,7 @@ namespace Gardaro.Tests
         public void J3_AppStoreBuild_AppliesTheReviewConfig_AndTheBrandsS3Setting()
         {
             // The server's content plus a review entry for this version and a UseS3 entry for the brand.
-            var root = Path.Combine(Application.persistentDataPath, "content");
-            foreach (var file in Directory.GetFiles(server.ContentRoot, "*", SearchOption.AllDirectories))
-            {
-                var copy = Path.Combine(root, Path.GetRelativePath(server.ContentRoot, file));
-                Directory.CreateDirectory(Path.GetDirectoryName(copy));
-                File.Copy(file, copy);
-            }
-            var config = Path.Combine(root, "Config", "Test_config_1029.json");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("\"Default\": false", "\"Default\": false, \"SWT\": true"));
+            var root = CopyContent("\"Default\": false", "\"Default\": false, \"SWT\": true");
             File.WriteAllText(Path.Combine(root, "Config", "Test_iosreview.json"),
                 "{\"iOSReview\":{\"SWT\":{\"Version\":\"" + Application.version + "\",\"Review\":true,\"Build\":5}}}");
             using var review = new ContentServer(root).Start();
@@ -84,6 +76,32 @@ namespace Gardaro.Tests
                 BuildEnvironment.Instance.StoreEnvironment = store;
                 GameManager.iOSReviewMode = false;
             }
+        }
+
+        /// <summary>Copies the server's content to the persistent folder, with one replacement in the config.</summary>
+        private string CopyContent(string configText, string replacement)
+        {
+            var root = Path.Combine(Application.persistentDataPath, "content");
+            foreach (var file in Directory.GetFiles(server.ContentRoot, "*", SearchOption.AllDirectories))
+            {
+                var copy = Path.Combine(root, Path.GetRelativePath(server.ContentRoot, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            var config = Path.Combine(root, "Config", "Test_config_1029.json");
+            File.WriteAllText(config, File.ReadAllText(config).Replace(configText, replacement));
+            return root;
+        }
+
+        [Fact]
+        public void J3_Initialize_WithNoEntryForTheBaseVersion_StopsWithoutAConfig()
+        {
+            using var other = new ContentServer(CopyContent("\"1.0.0\": {", "\"0.9.0\": {")).Start();
+            ContentServerSetup.WriteRootUrls(other.Url);
+
+            Assert.False(Initialize());
+            Assert.Single(other.Requests);
+            Assert.Null(GameManager.GameEnvironment.GardaroConfigData);
         }
 
         [Fact]

@@ -336,10 +336,11 @@ namespace Qualatix.Gardaro.Manager
             }
             catch (Exception e)
             {
-                // A failed parse leaves configData null, and the lines below then read members of
-                // it without a null check.
+                // A failed parse leaves configData null, so the method stops here and HasConfig
+                // stays false.
                 configData = null;
                 Debug.LogError(e.Message);
+                return;
             }
 
             GameEnvironment.ClientConfigJToken = appConfigToken;
@@ -382,12 +383,17 @@ namespace Qualatix.Gardaro.Manager
             }
 
             var versionDataDict = configData.Version;
-            // If the config has no entry for this base version, the saved Last-Modified is cleared
-            // so the next request skips the 304 path, and the whole fetch starts again at retry 0.
+            // If the config has no entry for this base version and a Last-Modified is saved, it is
+            // cleared so the next request skips the 304 path, and the whole fetch starts again at
+            // retry 0. With nothing saved, the method stops and HasConfig stays false.
             if (!versionDataDict.ContainsKey(GardaroProjectSettingsData.Instance.AABaseVersion))
             {
                 Debug.LogError("GameManager.FetchConfigJson not found version key " +
                                GardaroProjectSettingsData.Instance.AABaseVersion);
+                if (string.IsNullOrEmpty((string)SecurityPlayerPrefs.GetValue(lastModifiedKey, "")))
+                {
+                    return;
+                }
                 SecurityPlayerPrefs.SetString(lastModifiedKey, "");
                 await GetClientConfig();
                 return;
@@ -422,10 +428,10 @@ namespace Qualatix.Gardaro.Manager
             switch (BuildEnvironment.Instance.TargetBuild)
             {
                 case TargetBuild.Android:
-                    // The catalog is assigned before CatalogNew is checked for null, so a missing
-                    // CatalogNew throws here before the guarded assignment. The same happens in
-                    // each platform case.
-                    GameEnvironment.GardaroCatalog = configData.CatalogNew.Android;
+                    // The catalog is assigned before CatalogNew is checked for null; a missing
+                    // CatalogNew keeps the current catalog. The same happens in each platform
+                    // case.
+                    GameEnvironment.GardaroCatalog = configData.CatalogNew?.Android ?? GameEnvironment.GardaroCatalog;
                     if (configData.CatalogNew != null &&
                         !string.IsNullOrEmpty(configData.CatalogNew.Android))
                     {
@@ -449,7 +455,7 @@ namespace Qualatix.Gardaro.Manager
 
                     break;
                 case TargetBuild.iOS:
-                    GameEnvironment.GardaroCatalog = configData.CatalogNew.iOS;
+                    GameEnvironment.GardaroCatalog = configData.CatalogNew?.iOS ?? GameEnvironment.GardaroCatalog;
                     if (configData.CatalogNew != null &&
                         !string.IsNullOrEmpty(configData.CatalogNew.iOS))
                     {
@@ -473,7 +479,7 @@ namespace Qualatix.Gardaro.Manager
 
                     break;
                 case TargetBuild.StandaloneWindows64:
-                    GameEnvironment.GardaroCatalog = configData.CatalogNew.StandaloneWindows64;
+                    GameEnvironment.GardaroCatalog = configData.CatalogNew?.StandaloneWindows64 ?? GameEnvironment.GardaroCatalog;
                     if (configData.CatalogNew != null &&
                         !string.IsNullOrEmpty(configData.CatalogNew.StandaloneWindows64))
                     {
@@ -495,7 +501,7 @@ namespace Qualatix.Gardaro.Manager
                     }
                     break;
                 case TargetBuild.StandaloneOSX:
-                    GameEnvironment.GardaroCatalog = configData.CatalogNew.StandaloneOSX;
+                    GameEnvironment.GardaroCatalog = configData.CatalogNew?.StandaloneOSX ?? GameEnvironment.GardaroCatalog;
                     if (configData.CatalogNew != null &&
                         !string.IsNullOrEmpty(configData.CatalogNew.StandaloneOSX))
                     {
