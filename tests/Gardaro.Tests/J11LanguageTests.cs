@@ -22,6 +22,8 @@ namespace Gardaro.Tests
             Assert.Equal("Yes", LanguageManager.GetString("ButtonYes"));
             Assert.Equal("3 days", LanguageManager.Format("Days", 3));
             Assert.Equal("2 hours", "Hours".FromStringTable(2));
+            // An empty argument keeps the later ones at their own places.
+            Assert.Equal("-b", new TextData("pair", "{0}-{1}", false, "", "b").Text);
             Assert.Equal("1 days 2h", new TimeSpan(1, 2, 0, 0).FromStringTable(true));
 
             var label = new GameObject("Label", typeof(Text), typeof(StringTableComponent)).GetComponent<StringTableComponent>();

@@ -88,10 +88,9 @@ namespace Qualatix.Gardaro.UI
                     return "";
                 }
 
-                // Empty parameter texts are removed, which moves later arguments to lower indexes.
-                // For example, with parameters ("", "b"), {0} becomes "b", and {1} no longer has
-                // an argument, so String.Format throws.
-                var args = Parameters.Where(param => param != null).Select(param => param.Text).Where(val => !string.IsNullOrEmpty(val)).ToArray();
+                // Empty parameter texts are kept as empty arguments, so later arguments stay at
+                // their own indexes.
+                var args = Parameters.Where(param => param != null).Select(param => param.Text).ToArray();
                 if (IsMultilingual)
                 {
                     return LanguageManager.Format(Key, args);
