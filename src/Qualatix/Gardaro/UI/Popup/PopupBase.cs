@@ -339,7 +339,7 @@ namespace Qualatix.Gardaro.UI.Popup
             if (btn == null)
             {
                 UnityEngine.Debug.LogError("not found maked popupButton : " + style);
-                btn = this.GetButton(style);
+                return this;
             }
 
             btn.SetClickCallback(this, onClickCallback, clickToClose, isCancel);
