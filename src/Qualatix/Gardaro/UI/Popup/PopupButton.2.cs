@@ -29,6 +29,7 @@ namespace Qualatix.Gardaro.UI.Popup
             SetStyle(style);
 
             // 텍스트 설정
+            TextKey = textKey;
             StringTable.SetKey(textKey);
 
             // 클릭시 등록된 기능 실행 후 자동으로 팝업을 닫을 지 설정
