@@ -63,6 +63,7 @@ namespace Qualatix.Gardaro.UI
         public void SetKey(string key)
         {
             Key = key;
+            cachedParams = null;
             UpdateText();
         }
 
