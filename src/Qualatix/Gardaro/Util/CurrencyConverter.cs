@@ -160,7 +160,7 @@ namespace Qualatix.Gardaro.Util
 
             var stringBuilder = new StringBuilder(prefix);
 
-            if (fraction == 0M)
+            if (fraction == 0M || metrics.Count == 0)
                 stringBuilder.Append(0);
             else
             {
