@@ -92,7 +92,7 @@ namespace Qualatix.Gardaro.Util
             // 세이브 데이터가 있다면
             if (FileUtil.Exists(FileUtil.PathCombine(Application.persistentDataPath, filePath)))
             {
-                onLoad(ReadAllText(filePath));
+                onLoad(ReadAllText(FileUtil.PathCombine(Application.persistentDataPath, filePath)));
 
                 return true;
             }
@@ -277,6 +277,16 @@ namespace Qualatix.Gardaro.Util
         /// </summary>
         public static bool Copy(string source, string dest)
         {
+            if (!IsDirectoryPath(source))
+            {
+                source = PathCombine(Application.persistentDataPath, source);
+            }
+
+            if (!IsDirectoryPath(dest))
+            {
+                dest = PathCombine(Application.persistentDataPath, dest);
+            }
+
             if (Exists(source))
             {
                 // The destination is overwritten if it already exists.
@@ -294,6 +304,16 @@ namespace Qualatix.Gardaro.Util
         /// </summary>
         public static bool Move(string source, string dest)
         {
+            if (!IsDirectoryPath(source))
+            {
+                source = PathCombine(Application.persistentDataPath, source);
+            }
+
+            if (!IsDirectoryPath(dest))
+            {
+                dest = PathCombine(Application.persistentDataPath, dest);
+            }
+
             if (Exists(source))
             {
                 // 상위 폴더가 없으면 생성해줌.
