@@ -43,6 +43,7 @@ namespace Qualatix.Gardaro.Util
             catch (Exception ex)
             {
                 Debug.LogError("ZipFiles Error : " + ex.Message);
+                throw;
             }
         }
 
@@ -73,7 +74,7 @@ namespace Qualatix.Gardaro.Util
                 {
                     ZipFolder(RootFolder, folder, zStream);
                 }
-                string relativePath = CurrentFolder.Substring(RootFolder.Length) + "/";
+                string relativePath = CurrentFolder.Substring(RootFolder.Length).TrimStart('/', '\\').Replace('\\', '/') + "/";
                 if (relativePath.Length > 1)
                 {
                     var entry = new ZipEntry(relativePath);
