@@ -284,7 +284,7 @@ namespace Qualatix.Gardaro.Webview
             if (isWebviewObject == false)
             {
                 // Hides at once with zero duration so onComplete runs after the view is already
-                // gone. The WebViewObject path hides nothing here.
+                // gone.
                 UniWebView.Hide(transition: UniWebViewTransitionEdge.None, duration: 0.0f);
 
                 if (onComplete != null)
@@ -292,9 +292,14 @@ namespace Qualatix.Gardaro.Webview
                     onComplete();
                 }
             }
-            else if (onComplete != null)
+            else
             {
-                onComplete();
+                WebViewObject.SetVisibility(false);
+
+                if (onComplete != null)
+                {
+                    onComplete();
+                }
             }
         }
 
