@@ -37,9 +37,15 @@ namespace Qualatix.ZeroSpace.Manager
             }
             else
             {
-                // During the await, a second call with the same key can also reach Add, which then
-                // throws for the duplicate key.
+                // During the await, a second call with the same key can also get here, so the map is
+                // checked again and the player already stored is reused.
                 player = await SoundManager.GetSoundPlayer(soundKey);
+                SoundPlayer loaded = null;
+                if (playSounds.TryGetValue(soundKey, out loaded))
+                {
+                    loaded.PlaySound();
+                    return;
+                }
                 player.PlaySound();
                 playSounds.Add(soundKey, player);
             }
