@@ -80,9 +80,9 @@ namespace Qualatix.ZeroSpace.Settings
                 return int.MaxValue;
             }
             var arr = version.Split('.').Select(int.Parse).ToList();
-            // Only one zero is appended, so "1.2" becomes [1,2,0] and codes as 0x010200, which
-            // puts it at the same scale as a three-part version, not a four-part one.
-            if (arr.Count < 4)
+            // Zeros are appended up to four parts, so "1.2" becomes [1,2,0,0] and codes as
+            // 0x01020000, which puts it at the same scale as a four-part version.
+            while (arr.Count < 4)
             {
                 arr.Add(0);
             }
