@@ -128,8 +128,8 @@ namespace Gardaro.Tests
 
                 animator.PlayByAtlasKey("SpriteAtlas.Common", "icon", false, true);
                 EngineLoop.RunFrames(120);
-                // Frame 0 shows at Play; then icon_01, icon_00, icon_01 and the second play ends.
-                Assert.Equal(new[] { 1, 0, 1 }, frames);
+                // Frame 0 shows and is announced at Play; then icon_01, icon_00, icon_01 and the second play ends.
+                Assert.Equal(new[] { 0, 1, 0, 1 }, frames);
             }
             finally
             {

@@ -62,7 +62,7 @@ namespace Qualatix.ZeroSpace.UI.Component
         private List<ZSSpriteAnimatorFrame> _spriteSlotList = new List<ZSSpriteAnimatorFrame>();
 
         private bool _isPlayed = false;
-        private int _currentFrameIndex = 0;
+        private int _currentFrameIndex = -1;
         private int _currentStep = 0;
         private float _stepElapsedTime;
 
@@ -129,8 +129,9 @@ namespace Qualatix.ZeroSpace.UI.Component
                 return;
             }
 
-            // An empty sprite list makes the modulo throw, so a prefix with no sprites must not be
-            // played.
+            // An empty sprite list has no frame to show, so nothing is updated.
+            if (_spriteSlotList.Count == 0)
+                return;
             _DoFrameUpdate(stepIndex % _spriteSlotList.Count, stepIndex);
             if (Loop > 0 && stepIndex >= Loop * _spriteSlotList.Count - 1)
             {
@@ -166,8 +167,8 @@ namespace Qualatix.ZeroSpace.UI.Component
             ZSSpriteAnimatorManager mng = ZSSpriteAnimatorManager.Get();
             ZSSpriteAnimatorSlot slot = mng.GetSprites(AtlasKey);
             
-            // Unlike PlayByAtlasKey, no null check: an AtlasKey with no loaded slot throws here.
-            _spriteSlotList = slot.GetSpriteSlotList(Prefix);
+            // An AtlasKey with no loaded slot leaves an empty sprite list.
+            _spriteSlotList = slot != null ? slot.GetSpriteSlotList(Prefix) : new List<ZSSpriteAnimatorFrame>();
             
             // Shows frame 0 at once; the event fires only if the previous index was not 0.
             _DoFrameUpdate(0, 0);
