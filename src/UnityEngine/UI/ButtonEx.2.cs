@@ -91,7 +91,7 @@ namespace UnityEngine.UI
                     // White is the target and the default pressed colour the current one. Normal
                     // passes them the other way round.
                     Graphic[] graphicColor = GetGraphicColor(Color.white, ColorBlock.defaultColorBlock.pressedColor);
-                    if(graphicColor.Length > 0)
+                    if(graphicColor.Length > 1)
                     {
                         TweenerCore<Color, Color, ColorOptions> animTween = DOTween.To(() => graphicColor[0].color, x => graphicColor[0].color = x, graphicColor[1].color, 0.2f);
                         animTween.onKill = () => 
@@ -117,7 +117,7 @@ namespace UnityEngine.UI
                 {
                     Graphic[] graphicColor = GetGraphicColor(ColorBlock.defaultColorBlock.pressedColor, Color.white);
                     {
-                        if(graphicColor.Length > 0)
+                        if(graphicColor.Length > 1)
                         {
                             TweenerCore<Color, Color, ColorOptions> animTween = DOTween.To(() => graphicColor[0].color, x => graphicColor[0].color = x, graphicColor[1].color, 0.2f);
                             animTween.onKill = () => 
@@ -153,7 +153,7 @@ namespace UnityEngine.UI
             {
                 // ChildDisabledColor is the target here, with white as the current colour.
                 Graphic[] graphicColor = GetGraphicColor(ChildDisabledColor, Color.white);
-                if(graphicColor.Length > 0)
+                if(graphicColor.Length > 1)
                 {
                     TweenerCore<Color, Color, ColorOptions> mainAnimTween = DOTween.To(() => graphicColor[0].color, x => graphicColor[0].color = x, graphicColor[1].color, 0.2f);
                     mainAnimTween.onKill = () => 
