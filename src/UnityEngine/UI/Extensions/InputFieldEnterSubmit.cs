@@ -65,7 +65,7 @@ namespace UnityEngine.UI.Extensions
 				onTouchScreenStatus.Invoke(inputField.touchScreenKeyboard.status, str);
 			}
 #endif
-            if (Application.isMobilePlatform)
+            if (Application.isMobilePlatform && inputField.touchScreenKeyboard != null)
             {
                 switch(inputField.touchScreenKeyboard.status){
                     case TouchScreenKeyboard.Status.Done:
