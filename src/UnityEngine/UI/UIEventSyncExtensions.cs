@@ -57,7 +57,7 @@ namespace UnityEngine.UI
                 // Sync receives 1 for on and 0 for off.
                 sync.OnValueChanged.Invoke(isOn ? 1 : 0);
             }
-            else
+            else if (syncInt)
             {
                 syncInt.OnValueChanged.Invoke(isOn ? 1 : 0);
             }
@@ -69,7 +69,8 @@ namespace UnityEngine.UI
             // The field is updated before sync is notified, with the same text.
             input.text = text;
             var sync = input.GetComponent<UIEventSync>();
-            sync.OnValueChanged.Invoke(text);
+            if (sync)
+                sync.OnValueChanged.Invoke(text);
         }
 
         /// <summary> Dropdown에 UIEventSync 값 컴포넌트를 설정 </summary>
@@ -77,8 +78,11 @@ namespace UnityEngine.UI
         {
             dropdown.value = value;
             var sync = dropdown.GetComponent<UIEventSyncInt>();
-            sync.UpdateViewOnly();
-            sync.OnValueChanged.Invoke(value);
+            if (sync)
+            {
+                sync.UpdateViewOnly();
+                sync.OnValueChanged.Invoke(value);
+            }
         }
     }
 }
