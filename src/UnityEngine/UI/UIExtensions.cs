@@ -59,7 +59,17 @@ namespace UnityEngine.UI
             // async void, so callers cannot await it; onComplete is the only signal that loading
             // finished.
             Texture texture = await AddressableAssetsManager.GetTextureAsync(textureKey);
+            if (rawImage == null)
+            {
+                Debug.LogWarning("SetAATexture - rawImage was destroyed");
+                return;
+            }
             var aaData = AddressableAssetsManager.GetLoadedAAData(textureKey);
+            if (aaData == null)
+            {
+                Debug.LogError("SetAATexture - not found loaded data " + textureKey);
+                return;
+            }
             // Records this object against the loaded asset. ReleaseAATexture later passes the same
             // gameObject.
             aaData.Instances.Add(rawImage.gameObject);
@@ -172,6 +182,10 @@ namespace UnityEngine.UI
                 return;
             }
             rawImage.texture = texture;
+            if (autoNativeSize)
+            {
+                rawImage.SetNativeSize();
+            }
         }
 
         /// <summary>
@@ -260,9 +274,8 @@ namespace UnityEngine.UI
         /// </summary>
         public static void SetNativeSizeAndStrech(this Image image)
         {
-            // The size comes from the whole texture, which for an atlased sprite is the atlas page
-            // size.
-            var size = new Vector2(image.sprite.texture.width, image.sprite.texture.height);
+            // The size comes from the sprite's own rect, not the whole atlas page.
+            var size = new Vector2(image.sprite.rect.width, image.sprite.rect.height);
             // If SetStrechSizeFromAnchor returns false, the image falls back to its plain native
             // size.
             if (!image.rectTransform.SetStrechSizeFromAnchor(size))
