@@ -93,11 +93,11 @@ public class JsonUtil
         }
 
         // Read btye with fileStream.
-        byte[] chars = new byte[bufferSize];
+        byte[] buffer = new byte[bufferSize];
         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
         int readCount;
-        while ((readCount = fileStream.Read(chars, 0, chars.Length)) > 0) {
-            memoryStream.Write(chars, 0, readCount);
+        while ((readCount = fileStream.Read(buffer, 0, buffer.Length)) > 0) {
+            memoryStream.Write(buffer, 0, readCount);
         }
         fileStream.Close();
 

@@ -18,8 +18,8 @@ namespace System
         /// </summary>
         public static string GetLastName(this string str, string parttern)
         {
-            var fullname = str.Split(parttern.ToCharArray());
-            return fullname[fullname.Length - 1];
+            var parts = str.Split(parttern.ToCharArray());
+            return parts[parts.Length - 1];
         }
 
 

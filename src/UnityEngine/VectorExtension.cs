@@ -124,18 +124,17 @@ namespace UnityEngine
             return is3D ? NearestPointOnLineNd(point, p1, p2) : (Vector3) NearestPointOnLine2d(point, p1, p2);
         }
 
-        private static Vector3 NearestPointOnLineNd(Vector3 p3, Vector3 p1, Vector3 p2)
+        private static Vector3 NearestPointOnLineNd(Vector3 point, Vector3 p1, Vector3 p2)
         {
-            var lhs = p3 - p1;
-            var rhs = p2 - p1;
-            float magnitude = rhs.magnitude;
-            Vector3 vector3 = rhs;
+            var p1ToPoint = point - p1;
+            var p1ToP2 = p2 - p1;
+            float magnitude = p1ToP2.magnitude;
             // If p1 equals p2 the magnitude is zero and this division yields NaN components.
-            Vector3 rhs1 = vector3 / magnitude;
+            Vector3 direction = p1ToP2 / magnitude;
             // Clamping keeps the result between p1 and p2; for p1 (0,0,0), p2 (2,0,0) and point
             // (5,1,0) the distance 5 is clamped to 2, giving (2,0,0).
-            var num = Mathf.Clamp(Vector3.Dot(lhs, rhs1), 0.0f, magnitude);
-            return p1 + rhs1 * num;
+            var distance = Mathf.Clamp(Vector3.Dot(p1ToPoint, direction), 0.0f, magnitude);
+            return p1 + direction * distance;
         }
 
 

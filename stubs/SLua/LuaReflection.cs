@@ -10,7 +10,7 @@ namespace SLua
 {
 	static class LuaReflection
 	{
-		const BindingFlags Public = BindingFlags.Public | BindingFlags.Instance;
+		const BindingFlags PublicInstance = BindingFlags.Public | BindingFlags.Instance;
 
 		static bool reachable(LuaState s, MemberInfo m)
 		{
@@ -25,7 +25,7 @@ namespace SLua
 				LuaState s = LuaState.get(l);
 				object self = LuaObject.checkSelf(l);
 				LuaObject.pushValue(l, true);
-				foreach (MemberInfo m in self.GetType().GetMember(LuaDLL.lua_tostring(l, 2) ?? "", Public))
+				foreach (MemberInfo m in self.GetType().GetMember(LuaDLL.lua_tostring(l, 2) ?? "", PublicInstance))
 				{
 					if (!reachable(s, m)) continue;
 					LuaObject.pushValue(l, m is MethodInfo);
@@ -50,7 +50,7 @@ namespace SLua
 				LuaState s = LuaState.get(l);
 				object self = LuaObject.checkSelf(l);
 				LuaObject.pushValue(l, true);
-				foreach (MemberInfo m in self.GetType().GetMember(LuaDLL.lua_tostring(l, 2) ?? "", MemberTypes.Field | MemberTypes.Property, Public))
+				foreach (MemberInfo m in self.GetType().GetMember(LuaDLL.lua_tostring(l, 2) ?? "", MemberTypes.Field | MemberTypes.Property, PublicInstance))
 				{
 					if (!reachable(s, m)) continue;
 					if (m is FieldInfo f) f.SetValue(self, LuaObject.checkVar(l, 3, f.FieldType));
@@ -77,7 +77,7 @@ namespace SLua
 				object self = s.objectAt(l, 2);
 				if (self == null) throw new Exception("arg 1 expect self, but get " + LuaDLL.luaL_typename(l, 2));
 				int top = LuaDLL.lua_gettop(l);
-				foreach (MethodInfo m in self.GetType().GetMethods(Public))
+				foreach (MethodInfo m in self.GetType().GetMethods(PublicInstance))
 				{
 					if (m.Name != name || m.IsGenericMethodDefinition || !reachable(s, m)) continue;
 					Type[] types = m.GetParameters().Select(p => p.ParameterType).ToArray();

@@ -68,10 +68,10 @@ namespace Gardaro.Tests
                 // 0.5 s later both have ended; the next sound reuses one of them.
                 EngineLoop.RunFrames(40);
                 Assert.All(Players("Click"), p => Assert.False(p.IsPlaying));
-                var all = Object.FindObjectsOfType<SoundPlayer>().Length;
+                var playerCount = Object.FindObjectsOfType<SoundPlayer>().Length;
                 SoundManager.Play("Click", 0.25f);
                 Assert.True(EngineLoop.RunUntil(() => Players("Click").Any(p => p.IsPlaying), 60));
-                Assert.Equal(all, Object.FindObjectsOfType<SoundPlayer>().Length);
+                Assert.Equal(playerCount, Object.FindObjectsOfType<SoundPlayer>().Length);
                 var again = Players("Click").Single(p => p.IsPlaying);
                 Assert.Equal(0.25f, again.Delay);
                 Assert.True(again.GetLeftPlayTime() <= 0.5f);

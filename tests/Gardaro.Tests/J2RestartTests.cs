@@ -20,7 +20,7 @@ namespace Gardaro.Tests
         {
             LoadFirstScene(server);
             Assert.True(EngineLoop.RunUntil(Started, 3000));
-            var firstPopups = PopupManager.Instance;
+            var firstPopupManager = PopupManager.Instance;
             var firstLua = LuaState.main;
             // The game goes back to the splash from a later scene.
             SceneManager.RegisterScene("Lobby", () => new GameObject("LobbyRoot"));
@@ -31,7 +31,7 @@ namespace Gardaro.Tests
             Assert.True(EngineLoop.RunUntil(Started, 3000));
 
             Assert.Equal(2, FlowManager.InitCount);
-            Assert.True(firstPopups == null);
+            Assert.True(firstPopupManager == null);
             Assert.NotSame(firstLua, LuaState.main);
             Assert.True(LuaManager.Instance.IsInit);
             Assert.Equal(server.Url, GameManager.AddressableRootUrl);
@@ -45,7 +45,7 @@ namespace Gardaro.Tests
         {
             LoadFirstScene(server);
             Assert.True(EngineLoop.RunUntil(Started, 3000));
-            var popups = PopupManager.Instance;
+            var popupManager = PopupManager.Instance;
 
             FlowManager.ApplicationQuitAsync();
             EngineLoop.RunFrames(5);
@@ -53,7 +53,7 @@ namespace Gardaro.Tests
             Assert.True(FlowManager.IsApplicationQuit);
             Assert.False(FlowManager.IsInit);
             Assert.Null(LuaState.main);
-            Assert.True(popups == null);
+            Assert.True(popupManager == null);
             Assert.Null(GameObject.Find("RootCanvas"));
             Assert.False(AddressableAssetsManager.Instance.DownloadComplete);
         }

@@ -57,9 +57,9 @@ public class GardaroWebSocket : IGardaroSocket
     public Task ConnectAsync(string host, int port, CancellationToken token)
     {
         // Port 443 selects wss; every other port uses plain ws.
-        string url = port == 443 ? $"wss://" : $"ws://";
+        string scheme = port == 443 ? $"wss://" : $"ws://";
 
-        return webSocket.ConnectAsync(new Uri($"{url}{host}:{port}"), token);
+        return webSocket.ConnectAsync(new Uri($"{scheme}{host}:{port}"), token);
     }
 
     public async Task<GardaroSocketReceiveResult> ReceiveAsync()
@@ -71,15 +71,15 @@ public class GardaroWebSocket : IGardaroSocket
             // calls.
             var segment = WebSocket.CreateClientBuffer(bufferSize, bufferSize);
 
-            var receiveAsync = await webSocket.ReceiveAsync(segment, cts.Token);
-            if(receiveAsync.MessageType == WebSocketMessageType.Close)
+            var receiveResult = await webSocket.ReceiveAsync(segment, cts.Token);
+            if(receiveResult.MessageType == WebSocketMessageType.Close)
             {
                 // A close frame carries no payload; callers see only the Close type.
                 result.ReceiveType = ReceiveType.Close;
                 return result;
             }
 
-            result.Count = receiveAsync.Count;
+            result.Count = receiveResult.Count;
             // The segment spans the whole buffer; only the first Count bytes are data.
             result.Segment = segment;
         }

@@ -219,10 +219,10 @@ namespace UnityEngine.UI
         {
             // The left edge of the handle's parent moves to percent of the fill area's width. For
             // example, width 400 and percent 0.25 give offsetMin.x 100, and y is kept.
-            RectTransform parent = (RectTransform)slider.fillRect.parent;
-            RectTransform rectFillRect = (RectTransform)slider.handleRect.parent;
+            RectTransform fillArea = (RectTransform)slider.fillRect.parent;
+            RectTransform handleArea = (RectTransform)slider.handleRect.parent;
 
-            rectFillRect.offsetMin = new Vector2(parent.rect.width * percent, rectFillRect.offsetMin.y);
+            handleArea.offsetMin = new Vector2(fillArea.rect.width * percent, handleArea.offsetMin.y);
         }
 
         /// <summary>

@@ -95,10 +95,10 @@ namespace Qualatix.Gardaro.Common
             }
             
             // cdn url에 1번 시도했는데 실패, 2번 시도했는데 실패. 그러면 다시 cdn 1으로 돌림
-            var id2 = id % UrlCount;
-            Debug.Log($"id2 : {id2}, {gameRootUrls[id2]}");
+            var index = id % UrlCount;
+            Debug.Log($"index : {index}, {gameRootUrls[index]}");
             
-            return gameRootUrls[id2];
+            return gameRootUrls[index];
         }
 
         /// <summary>

@@ -56,10 +56,10 @@ namespace Qualatix.Gardaro.CustomLuaHelper
         }
         
         public static Tween DoMove(GameObject target, Vector3 targetPos, float duration, float delay = 0, Action<Transform> onComplete = null) {
-            Transform rectTransform = target.transform;
+            Transform targetTransform = target.transform;
             // Snapping is on here too, so world positions are rounded to whole numbers while
             // moving.
-            var tweener = rectTransform.DOMove(targetPos, duration, true);
+            var tweener = targetTransform.DOMove(targetPos, duration, true);
             if (delay > 0) {
                 tweener.SetDelay(delay);
             }

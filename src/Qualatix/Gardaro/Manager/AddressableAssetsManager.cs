@@ -1497,9 +1497,9 @@ namespace Qualatix.Gardaro.Manager
 		public static async Task<byte[]> DoFileFromAddressableAsync(string key)
 		{
 			var op = Addressables.LoadAssetAsync<TextAsset>(key);
-			var op2 = await op.Task;
+			var textAsset = await op.Task;
 			Addressables.Release(op);
-			return op2.bytes;
+			return textAsset.bytes;
 		}
 
 		[DoNotToLua]

@@ -249,9 +249,9 @@ namespace Qualatix.Gardaro.Manager
             overUICanvas.worldCamera = MainCamera;
             overUICanvas.renderMode = RenderMode.ScreenSpaceCamera;
 
-            var rootCanvasCanvasScaler = canvasGameObject.GetOrAddComponent<CanvasScaler>();
-            rootCanvasCanvasScaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
-            rootCanvasCanvasScaler.referenceResolution = referenceScreenSize;
+            var canvasScaler = canvasGameObject.GetOrAddComponent<CanvasScaler>();
+            canvasScaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
+            canvasScaler.referenceResolution = referenceScreenSize;
             
             CanvasScalerReset(canvasGameObject);
 

@@ -598,12 +598,12 @@ namespace Qualatix.Gardaro.Manager
                     break;
                
             }
-            var lastClearVersionToken = updateData.LastClearVersion;
-            var currentClearVersionToken = updateData.CurrentClearVersion;
-            Debug.Log($"GameManager.CheckClearCache 1  lastClearVersionToken : {lastClearVersionToken}, currentClearVersionToken : {currentClearVersionToken}, LastVersion : {GameEnvironment.LastVersion}, AppVersion : {GameEnvironment.AppVersion}");
+            var lastClearVersionText = updateData.LastClearVersion;
+            var currentClearVersionText = updateData.CurrentClearVersion;
+            Debug.Log($"GameManager.CheckClearCache 1  lastClearVersionText : {lastClearVersionText}, currentClearVersionText : {currentClearVersionText}, LastVersion : {GameEnvironment.LastVersion}, AppVersion : {GameEnvironment.AppVersion}");
 
-            var lastClearVersion = new Version(lastClearVersionToken.ToString());
-            var currentClearVersion = new Version(currentClearVersionToken.ToString());
+            var lastClearVersion = new Version(lastClearVersionText);
+            var currentClearVersion = new Version(currentClearVersionText);
 
             // new Version throws on strings that are not version numbers, so LastVersion must
             // already hold a valid version before this point.

@@ -120,8 +120,8 @@ namespace Qualatix.Gardaro.Manager
                 // Duplicate style names in the settings are skipped, so each style is loaded once.
                 if (!PreloadPopupButtons.ContainsKey(style))
                 {
-                    PopupButton temp = (await AddressableAssetsManager.Instance.InstantiateAsync("Prefab.PopupButton." + style, ButtonsCotainer)).GetComponent<PopupButton>();
-                    PreloadPopupButtons.Add(style, temp);
+                    PopupButton button = (await AddressableAssetsManager.Instance.InstantiateAsync("Prefab.PopupButton." + style, ButtonsCotainer)).GetComponent<PopupButton>();
+                    PreloadPopupButtons.Add(style, button);
                 }
             }
 
@@ -131,11 +131,11 @@ namespace Qualatix.Gardaro.Manager
                 // duplicate popups.
                 if (!ReusePopups.ContainsKey(key))
                 {
-                    PopupBase temp = (await AddressableAssetsManager.Instance.InstantiateAsync<PopupBase>(key, SafeArea.transform));
-                    temp.gameObject.name = key;
-                    temp.gameObject.SetActive(false);
+                    PopupBase popup = (await AddressableAssetsManager.Instance.InstantiateAsync<PopupBase>(key, SafeArea.transform));
+                    popup.gameObject.name = key;
+                    popup.gameObject.SetActive(false);
 
-                    ReusePopups.Add(key, temp);
+                    ReusePopups.Add(key, popup);
                 }
             }
 

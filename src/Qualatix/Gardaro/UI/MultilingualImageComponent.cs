@@ -150,8 +150,8 @@ namespace Qualatix.Gardaro.UI
             switch (imageData.ValueType)
             {
                 case ImageDataType.Sprite:
-                    var sprite = imageData.SpriteData;
-                    ImageComponent.SetAASprite(sprite.AtlasName, sprite.SpriteName, imageData.SpriteData.AutoNativeSize);
+                    var spriteData = imageData.SpriteData;
+                    ImageComponent.SetAASprite(spriteData.AtlasName, spriteData.SpriteName, spriteData.AutoNativeSize);
                     break;
 
                 case ImageDataType.Url:

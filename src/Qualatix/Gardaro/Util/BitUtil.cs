@@ -75,16 +75,16 @@ namespace Qualatix.Gardaro.Util
         /// n 10 (1010): two set bits, two zero bits.
         /// </summary>
         public static int GetCount(bool countOne, int n){
-            int count_one = n;
-            int count_zero = 0;
+            int remaining = n;
+            int setBitCount = 0;
             // Each step clears the lowest set bit; zero or negative n gives zero iterations.
-            while (count_one > 0)
+            while (remaining > 0)
             {
-                count_one &= count_one - 1;
-                count_zero++;
+                remaining &= remaining - 1;
+                setBitCount++;
             }
 
-            return (countOne) ? count_zero : (int)(Math.Log(n) / Math.Log(2)) + 1 - count_zero;
+            return (countOne) ? setBitCount : (int)(Math.Log(n) / Math.Log(2)) + 1 - setBitCount;
         }
     }
 }

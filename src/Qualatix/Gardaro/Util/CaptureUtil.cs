@@ -23,11 +23,11 @@ namespace Qualatix.Gardaro.Util
         
         /// <summary>
         /// Clones captureRoot under "CaptureCanvas", stretches the scroll view to its full content
-        /// height, renders one frame with "CaptureCamera" and passes the image to oncOmplete. Both
+        /// height, renders one frame with "CaptureCamera" and passes the image to onComplete. Both
         /// named objects must exist in the scene. async void: exceptions are not returned to the
         /// caller, and on failure the callback is never invoked.
         /// </summary>
-        public static async void CaptureHistoryPopupScrollRect(RectTransform captureRoot,ScrollRect sourceScreenRect,RectTransform sizeableRect ,Action<Texture2D> oncOmplete)
+        public static async void CaptureHistoryPopupScrollRect(RectTransform captureRoot,ScrollRect sourceScreenRect,RectTransform sizeableRect ,Action<Texture2D> onComplete)
         {
             var targetCam = CameraManager.MainCamera;
             var CaptureCamera = GameObject.Find("CaptureCamera").GetComponent<Camera>();
@@ -110,7 +110,7 @@ namespace Qualatix.Gardaro.Util
                 Debug.LogError($"CaptureHistoryPopupScrollRect fail");
                 return;
             }
-            oncOmplete?.Invoke(captureTexture);
+            onComplete?.Invoke(captureTexture);
         }
         
         /// <summary>

@@ -216,20 +216,20 @@ namespace Qualatix.Gardaro.Webview
                 return;
             }
 
-            // Despite its name, this flag is true only when rotation is allowed and the screen is
-            // landscape; that case drops all margins and fills the parent.
-            bool isPortrait = false;
+            // True only when rotation is allowed and the screen is landscape; that case drops all
+            // margins and fills the parent.
+            bool isLandscape = false;
 
             if (Rotatable)
             {
                 if (Screen.orientation == ScreenOrientation.LandscapeLeft
                     || Screen.orientation == ScreenOrientation.LandscapeRight)
                 {
-                    isPortrait = true;
+                    isLandscape = true;
                 }
             }
 
-            if (isPortrait)
+            if (isLandscape)
             {
                 WebviewFrame.offsetMin = Vector2.zero;
                 WebviewFrame.offsetMax = Vector2.zero;
@@ -244,7 +244,7 @@ namespace Qualatix.Gardaro.Webview
 
             if (isWebviewObject)
             {
-                if (isPortrait)
+                if (isLandscape)
                 {
                     WebViewObject.SetMargins(0, 0, 0, 0);
                 }
@@ -262,7 +262,7 @@ namespace Qualatix.Gardaro.Webview
             }
 
             Debug.Log("UniWebviewControl.UpdateFrame() End : Rotatable : " + Rotatable + ", " + Screen.orientation
-                                + ", " + isPortrait + ", Margine : " + Margin.height + ", FrameHeight : " + WebviewFrame.rect.height);
+                                + ", " + isLandscape + ", Margine : " + Margin.height + ", FrameHeight : " + WebviewFrame.rect.height);
         }
 
         /// <summary>

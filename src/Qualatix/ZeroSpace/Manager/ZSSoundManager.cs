@@ -40,10 +40,10 @@ namespace Qualatix.ZeroSpace.Manager
                 // During the await, a second call with the same key can also get here, so the map is
                 // checked again and the player already stored is reused.
                 player = await SoundManager.GetSoundPlayer(soundKey);
-                SoundPlayer loaded = null;
-                if (playSounds.TryGetValue(soundKey, out loaded))
+                SoundPlayer stored = null;
+                if (playSounds.TryGetValue(soundKey, out stored))
                 {
-                    loaded.PlaySound();
+                    stored.PlaySound();
                     return;
                 }
                 player.PlaySound();

@@ -36,11 +36,11 @@ public static class GzipCompress
     /// <summary>   
     /// 使用GZip方式压缩   
     /// </summary>   
-    public static byte[] EnCompress(byte[] sourceStream, int index, int count)
+    public static byte[] EnCompress(byte[] sourceBytes, int index, int count)
     {
         // A MemoryStream over a slice starts at index, so the Seek(0) above stays inside the
         // slice.
-        using var dataSource = new MemoryStream(sourceStream, index, count);
+        using var dataSource = new MemoryStream(sourceBytes, index, count);
         return EnCompress(dataSource);
     }
 
@@ -52,7 +52,7 @@ public static class GzipCompress
         byte[] sourceByte = null;
         using MemoryStream tempStream = new MemoryStream();
         // Disposing this stream also closes sourceStream.
-        GZipStream compressStream = new GZipStream(sourceStream, CompressionMode.Decompress);
+        GZipStream decompressStream = new GZipStream(sourceStream, CompressionMode.Decompress);
         try
         {
             byte[] readbytes = new byte[1024];
@@ -60,15 +60,15 @@ public static class GzipCompress
             do
             {
                 // Reads until the decompressor returns 0 at the end of the data.
-                readLen = compressStream.Read(readbytes, 0, readbytes.Length);
+                readLen = decompressStream.Read(readbytes, 0, readbytes.Length);
                 tempStream.Write(readbytes, 0, readLen);
             } while (readLen > 0);
 
-            compressStream.Close();
+            decompressStream.Close();
         }
         finally
         {
-            compressStream.Dispose();
+            decompressStream.Dispose();
         }
         sourceByte = tempStream.ToArray();
         return sourceByte;
