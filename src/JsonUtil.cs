@@ -102,8 +102,7 @@ public class JsonUtil
         fileStream.Close();
 
         // Convert bytes to string.
-        UTF8Encoding temp = new UTF8Encoding(true);
-        string str = temp.GetString(memoryStream.ToArray());
+        string str = new UTF8Encoding(true).GetString(memoryStream.ToArray());
 
         Debugger.Log("Decode string " + str);
 

@@ -108,8 +108,7 @@ namespace DG.Tweening
 
         public static TargetType TypeToDOTargetType(Type t)
         {
-            var name = t.Name;
-            return Enum.TryParse(name, out TargetType result) ? result : TargetType.Unset;
+            return Enum.TryParse(t.Name, out TargetType result) ? result : TargetType.Unset;
         }
 
         /// <summary>Builds the tween from the settings; an unsupported animation type makes none.</summary>

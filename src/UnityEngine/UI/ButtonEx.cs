@@ -144,14 +144,14 @@ namespace UnityEngine.UI
                         // Children are tinted instantly, skipping targetGraphic so the base result
                         // is not overwritten.
                         base.DoStateTransition(state, instant);
-                        if ((int)state == (int)Selectable.SelectionState.Pressed && this.UsePressColor)
+                        if (state == Selectable.SelectionState.Pressed && this.UsePressColor)
                         {
                             // Example: ChildPressColor gray (0.5, 0.5, 0.5, 1) with
                             // colorMultiplier 1 gives the same gray. The multiplier scales alpha
                             // too.
                             this.ColorTween(ChildPressColor * colors.colorMultiplier, true, ignoreSelf:true);
                         }
-                        else if ((int)state == (int)Selectable.SelectionState.Disabled &&
+                        else if (state == Selectable.SelectionState.Disabled &&
                                  this.UseDisabledColor)
                         {
                             this.ColorTween(ChildDisabledColor * colors.colorMultiplier, true, ignoreSelf:true);

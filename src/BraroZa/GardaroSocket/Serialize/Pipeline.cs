@@ -21,11 +21,9 @@ public class Pipeline<TFilter>
     
     public virtual TFilter Execute(TFilter inputSource)
     {
-        var result = inputSource;
-
         // Filters run in registration order, each taking the previous output; with none registered
         // the input comes back unchanged.
-        result = _filterOperations.Aggregate(result, (current, operation) => operation.Execute(current));
+        var result = _filterOperations.Aggregate(inputSource, (current, operation) => operation.Execute(current));
         // Subscribers get the final result after every filter has run.
         PipeLineExecuteCompleted?.Invoke(result);
         return result;

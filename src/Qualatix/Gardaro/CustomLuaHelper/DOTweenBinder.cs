@@ -104,9 +104,7 @@ namespace Qualatix.Gardaro.CustomLuaHelper
 
         public static Tween DoMove(Transform target, Vector3 targetPos, float duration)
         {
-            var tween = target.DOMove(targetPos, duration);
-
-            return tween;
+            return target.DOMove(targetPos, duration);
         }
 
         public static Tween DoLocalMove(Transform target, Vector3 targetPos, float duration, Func<Vector3, Vector3> setter = null, Action<Transform> onComplete = null)

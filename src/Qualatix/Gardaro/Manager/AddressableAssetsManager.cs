@@ -266,7 +266,7 @@ namespace Qualatix.Gardaro.Manager
 					}
 					else
 					{
-						loadedSpriteAtlas.Add(assetData.Key, (SpriteAtlas)(object) assetData.Asset);
+						loadedSpriteAtlas.Add(assetData.Key, (SpriteAtlas) assetData.Asset);
 					}
 				}
 				await Awaiters.NextFrame;
@@ -471,7 +471,7 @@ namespace Qualatix.Gardaro.Manager
             }
 			if (loadAssetData.Handle.Status == AsyncOperationStatus.Succeeded)
 			{
-				return (SpriteAtlas)(object) loadAssetData.Asset;
+				return (SpriteAtlas) loadAssetData.Asset;
 			}
 
 			return null;
@@ -495,7 +495,7 @@ namespace Qualatix.Gardaro.Manager
 
 			if (loadAssetData.Handle.Status == AsyncOperationStatus.Succeeded)
 			{
-				return (Texture)(object) loadAssetData.Asset;
+				return (Texture) loadAssetData.Asset;
 			}
 
 			return null;

@@ -156,9 +156,7 @@ namespace Qualatix.Gardaro.Manager
             float width = (screenPositionRightBottom.x - screenPositionLeftTop.x) * screenPositionXRatio;
             float height = (screenPositionLeftTop.y - screenPositionRightBottom.y) * screenPositionYRatio;
 
-            Rect outRect = new Rect(x, y, width, height);
-
-            return outRect;
+            return new Rect(x, y, width, height);
         }
 
         public static Vector2 WorldToScreenPoint(Vector3 worldPoint)
@@ -224,7 +222,7 @@ namespace Qualatix.Gardaro.Manager
             
             if(defaultRatio == 0 || maxRatio == 0)
             {
-                defaultRatio = (float)referenceScreenSize.x / referenceScreenSize.y;
+                defaultRatio = referenceScreenSize.x / referenceScreenSize.y;
                 maxRatio = maxScreenSize.x / maxScreenSize.y;
             }
 
@@ -260,7 +258,7 @@ namespace Qualatix.Gardaro.Manager
             
             if(defaultRatio == 0 || maxRatio == 0)
             {
-                defaultRatio = (float)referenceScreenSize.x / referenceScreenSize.y;
+                defaultRatio = referenceScreenSize.x / referenceScreenSize.y;
                 maxRatio = maxScreenSize.x / maxScreenSize.y;
             }
 
@@ -289,7 +287,7 @@ namespace Qualatix.Gardaro.Manager
 
             // Ratios are set before RootCanvas is first read, so its CanvasScalerReset uses
             // non-zero values.
-            defaultRatio = (float)referenceScreenSize.x / referenceScreenSize.y;
+            defaultRatio = referenceScreenSize.x / referenceScreenSize.y;
             maxRatio = maxScreenSize.x / maxScreenSize.y;
 
             if (RootCanvas == null)
@@ -559,7 +557,7 @@ namespace Qualatix.Gardaro.Manager
             // CalcMatchWidthOrHeight above would have divided by a zero maxRatio.
             if(defaultRatio == 0 || maxRatio == 0)
             {
-                defaultRatio = (float)referenceScreenSize.x / referenceScreenSize.y;
+                defaultRatio = referenceScreenSize.x / referenceScreenSize.y;
                 maxRatio = maxScreenSize.x / maxScreenSize.y;
             }
         }
@@ -577,7 +575,7 @@ namespace Qualatix.Gardaro.Manager
             float matchWidthOrHeight = 0f;
             if (currentRatio >= defaultRatio)
             {
-                matchWidthOrHeight = Mathf.Lerp(0f, 1f, (currentRatio / (float)maxRatio));
+                matchWidthOrHeight = Mathf.Lerp(0f, 1f, (currentRatio / maxRatio));
             }
             else
             {

@@ -394,9 +394,7 @@ namespace Qualatix.Gardaro.Manager
             // was already checked against the server this session.
             if (SetSprite(cachingImageData.GetSprite())) return;
 
-            var data = await GetWebTextureAsync(url, RectTransform.Axis.Horizontal, 0, null, null);
-
-            cachingImageData = data;
+            cachingImageData = await GetWebTextureAsync(url, RectTransform.Axis.Horizontal, 0, null, null);
             if (cachingImageData == null)
             {
                 return;
@@ -456,9 +454,7 @@ namespace Qualatix.Gardaro.Manager
                 return;
             }
 
-            var data = await GetWebTextureAsync(url, axis, maxSize, null, null);
-
-            cachingImageData = data;
+            cachingImageData = await GetWebTextureAsync(url, axis, maxSize, null, null);
             if (cachingImageData == null)
             {
                 Debug.LogError("SetWebTextureToRawImageAsync is null : " + url);

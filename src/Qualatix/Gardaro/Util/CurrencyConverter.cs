@@ -137,7 +137,7 @@ namespace Qualatix.Gardaro.Util
                         return CurrencyCommaString((long)value, prefix, suffix);
                 }
 
-                fraction = System.Convert.ToDecimal(Math.Abs(value));
+                fraction = Math.Abs(value);
             }
             catch (Exception e)
             {

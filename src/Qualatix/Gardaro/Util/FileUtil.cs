@@ -581,16 +581,12 @@ namespace Qualatix.Gardaro.Util
 
         public static DirectoryInfo GetDirectoryInfo(string path)
         {
-            var directory = new DirectoryInfo(path);
-
-            return directory;
+            return new DirectoryInfo(path);
         }
         
         public static FileInfo GetFileInfo(string path)
         {
-            var fileInfo = new FileInfo(path);
-            
-            return fileInfo;
+            return new FileInfo(path);
         }
 
         public static bool DirectoryDelete(string targetPath, bool recursive)

@@ -52,8 +52,7 @@ namespace UnityEngine.UI.Extensions
             float space = spacing*text.fontSize/100;
             float aligedSpace = 0;
             int currentIndex = 0;
-            TextAnchor aligedment = text.alignment;
-            switch(aligedment){
+            switch(text.alignment){
                 case TextAnchor.UpperLeft:
                 case TextAnchor.MiddleLeft:
                 case TextAnchor.LowerLeft:

@@ -49,7 +49,6 @@ public static class GzipCompress
     /// </summary>   
     public static byte[] DeCompress(Stream sourceStream)
     {
-        byte[] sourceByte = null;
         using MemoryStream tempStream = new MemoryStream();
         // Disposing this stream also closes sourceStream.
         GZipStream decompressStream = new GZipStream(sourceStream, CompressionMode.Decompress);
@@ -70,8 +69,7 @@ public static class GzipCompress
         {
             decompressStream.Dispose();
         }
-        sourceByte = tempStream.ToArray();
-        return sourceByte;
+        return tempStream.ToArray();
     }
 
     /// <summary>   
