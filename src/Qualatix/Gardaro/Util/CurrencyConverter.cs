@@ -199,7 +199,7 @@ namespace Qualatix.Gardaro.Util
                     if (format == CurrencyFormat.Contraction || CurrentCurrencySet.UseDecimalPoint)
                     {
                         if (metricIndex == 1)
-                            maxMetric = floor < 100 ? 2 : 1;
+                            maxMetric = floor < 100 ? MaxMetricCount : 1;
                     }
 
                     stringBuilder.Append(string.Format(new CurrencyFormatProvider(), CurrentCurrencySet.FormatStringWithoutPoint, result, metric.Text));
