@@ -1,7 +1,6 @@
-// Stand-in for NativeShare (the Native Share plug-in): the result type and callback that the project's Lua
-// delegate adapters name; there is no share sheet on the desktop.
+// Stand-in for NativeShare (the Native Share plug-in): the ShareResult enum that the project's Lua delegate
+// adapter names; there is no share sheet on the desktop.
 public class NativeShare
 {
     public enum ShareResult { Unknown = 0, Shared = 1, NotShared = 2 }
-
 }

@@ -39,7 +39,7 @@ namespace Gardaro.Tests
         {
             EngineLoop.Reset();
             using var server = new ContentServer().Start();
-            // A loopback echo: method, content type, the X-Test header and the body.
+            // A loopback echo: method, the X-Test header and the body.
             var echo = new HttpListener();
             var echoUrl = "http://127.0.0.1:" + ContentServer.FreePort();
             echo.Prefixes.Add(echoUrl + "/");

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Random (Unity engine): seedable random numbers.
+// Stand-in for UnityEngine.Random (Unity engine): random numbers from one System.Random.
 namespace UnityEngine
 {
     public static class Random
