@@ -136,7 +136,7 @@ namespace Qualatix.Gardaro.UI {
             float unitsPerPixel = 1 / pixelsPerUnit;
             int vertCount = verts.Count;
 
-            // We have no verts to process just return (case 1037923)
+            // We have no verts to process just return
             if (vertCount <= 0)
             {
                 toFill.Clear();
