@@ -56,5 +56,21 @@ namespace Gardaro.Tests
             Assert.True(AddressableAssetsManager.Instance.TryGetLoadedAsset("Text.Notice", out var notice));
             Assert.Equal("Lobby", notice.ManagedScene);
         }
+
+        [Fact]
+        public void J9_AFailedSceneLoad_LeavesLaterLoadsFree()
+        {
+            SceneManager.RegisterScene("Lobby", () => new GameObject("LobbyRoot"));
+            Run(GameSceneManager.Instance.Initialize());
+            // Not in the build settings: the load fails.
+            var missing = GameSceneManager.LoadSceneAsync("Missing", LoadSceneMode.Single, false);
+            Assert.True(EngineLoop.RunUntil(() => missing.IsCompleted, 60));
+            Assert.True(missing.IsFaulted);
+
+            var loaded = false;
+            GameSceneManager.LoadScene("Lobby", LoadSceneMode.Single, false, () => loaded = true);
+            Assert.True(EngineLoop.RunUntil(() => loaded, 300));
+            Assert.Equal("Lobby", GameSceneManager.Instance.CurrentScene);
+        }
     }
 }

@@ -122,6 +122,7 @@ namespace Qualatix.Gardaro.Manager
 			catch (Exception e)
 			{
 				Debug.Log("Rowan : GameSceneManager.LoadSceneAsync exception : " + e.Message);
+				Instance.isSceneLoading = false;
 				throw;
 			}
 		}
