@@ -76,6 +76,22 @@ namespace Gardaro.Tests
         }
 
         [Fact]
+        public void J10_AFailedFetch_IsNotRepeatedAtOnce_ButAskedAgainOnTheNextCall()
+        {
+            var image = new GameObject("Image", typeof(Image)).GetComponent<Image>();
+            ResourceManager.SetWebTextureToSpriteImageAsync(server.Url + "/Images/Missing.png", image, false);
+            Assert.False(EngineLoop.RunUntil(() => server.Requests.Count > 1, 100));
+            Assert.Same(ResourceManager.ClearSprite, image.sprite);
+
+            // A video missing at first is fetched once it is there.
+            var root = Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, "web")).FullName;
+            using var web = new ContentServer(root).Start();
+            Assert.Equal("", Run(ResourceManager.GetWebVideoPath(web.Url + "/Clip.mp4", null, null)).VideoPath);
+            File.WriteAllBytes(Path.Combine(root, "Clip.mp4"), new byte[] { 1, 2, 3 });
+            Assert.EndsWith("Clip.mp4", Run(ResourceManager.GetWebVideoPath(web.Url + "/Clip.mp4", null, null)).VideoPath);
+        }
+
+        [Fact]
         public void J10_ObjectPool_RentsAndReturnsCopiesOfTheTemplate()
         {
             var root = new GameObject("Root").transform;

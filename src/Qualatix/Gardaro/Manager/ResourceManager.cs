@@ -205,7 +205,8 @@ namespace Qualatix.Gardaro.Manager
                 cleanUrl = url.Substring(0, cleanUrl.IndexOf("?"));
             }
             CachingVideoData cachingVideoData = GetOrCreateCacheData<CachingVideoData>(cleanUrl);
-            if (cachingVideoData.IsUpdateCheck) {
+            // A checked entry without a file (the first fetch failed) asks the server again.
+            if (cachingVideoData.IsUpdateCheck && !string.IsNullOrEmpty(cachingVideoData.GetVideoPath())) {
                 videoPath = cachingVideoData.GetVideoPath();
                 onComplete?.Invoke(videoPath);
                 return cachingVideoData;
@@ -395,7 +396,8 @@ namespace Qualatix.Gardaro.Manager
             if (SetSprite(cachingImageData.GetSprite())) return;
 
             cachingImageData = await GetWebTextureAsync(url, RectTransform.Axis.Horizontal, 0, null, null);
-            if (cachingImageData == null)
+            // A failed fetch leaves the entry unchecked; the placeholder set above stays.
+            if (cachingImageData == null || !cachingImageData.IsUpdateCheck)
             {
                 return;
             }
