@@ -127,6 +127,71 @@ namespace Gardaro.Tests
             Assert.Empty(player.Frames);
             // Not left busy: the player can take the next clip.
             Assert.Equal(SnapCamVideo.SnapCamState.LoadReady, player.State);
+            // Nor after data that ends inside the header.
+            Assert.False(player.Load(new byte[] { 0xBA, 0xB0, 0xDA, 0x00, 0, 0 }));
+            Assert.Equal(SnapCamVideo.SnapCamState.LoadReady, player.State);
+        }
+
+        [Fact]
+        public void J23_SnapCamVideo_AClearedRecordingAndAReloadedPlayEndCleanly()
+        {
+            var recorder = CreateVideo(true, new List<string>());
+            Record(recorder, 2);
+            var bytes = recorder.ToByteArray();
+            var recording = recorder.RecordAsync();
+            Assert.True(EngineLoop.RunUntil(() => recorder.Frames.Count >= 1, 300));
+            recorder.Clear();
+            Assert.True(EngineLoop.RunUntil(() => recording.IsCompleted, 60));
+            Assert.True(recording.IsCompletedSuccessfully);
+
+            var player = CreateVideo(false, new List<string>());
+            player.Load(bytes);
+            var completed = false;
+            var play = player.PlayAsync(() => completed = true);
+            EngineLoop.RunFrame();
+            Assert.True(player.Load(bytes));
+            Assert.True(EngineLoop.RunUntil(() => play.IsCompleted, 60));
+            Assert.True(play.IsCompletedSuccessfully && completed);
+            Assert.Equal(SnapCamVideo.SnapCamState.PlayReady, player.State);
+        }
+
+        [Fact]
+        public void J23_SnapCamVideo_CapturesAtTheSetFrameRate()
+        {
+            SnapCamSettings.FrameRate = 25;
+            try
+            {
+                var recorder = CreateVideo(true, new List<string>());
+                var recording = recorder.RecordAsync();
+                Assert.True(EngineLoop.RunUntil(() => recorder.State == SnapCamVideo.SnapCamState.Recording, 60));
+                // One second at 60 updates a second.
+                EngineLoop.RunFrames(60);
+                Assert.InRange(recorder.Frames.Count, 24, 26);
+                recorder.Stop();
+                Assert.True(EngineLoop.RunUntil(() => recording.IsCompleted, 60));
+            }
+            finally
+            {
+                SnapCamSettings.FrameRate = 15;
+            }
+        }
+
+        [Fact]
+        public void J23_SnapCamVideo_MissingCameras_KeepTheViewLitAndRefuseToRecord()
+        {
+            // Only front cameras: no switch, and the view is not left black.
+            var recorder = CreateVideo(true, new List<string>());
+            recorder.ReverseCamera();
+            Assert.Equal(Color.white, recorder.RawImageView.color);
+
+            // No camera at all, only a microphone: recording is refused at once.
+            EngineLoop.Reset();
+            MediaDevices.AddMicrophone("Microphone");
+            recorder = CreateVideo(true, new List<string>());
+            Assert.Equal(SnapCamVideo.SnapCamState.NotWorking, recorder.State);
+            var recording = recorder.RecordAsync();
+            Assert.True(EngineLoop.RunUntil(() => recording.IsCompleted, 60));
+            Assert.False(recording.Result);
         }
 
         [Fact]

@@ -454,8 +454,6 @@ namespace Qualatix.Gardaro.UI
                     return;
                 }
 
-                // Fix : Last Frame Display
-                RawImageView.color = Color.black;
                 if (SnapCamManager.Instance.IsFrontCamera == true && !SnapCamManager.Instance.HaveBackCamera)
                 {
                     Debug.Log("NotFound BackCamera");
@@ -468,6 +466,8 @@ namespace Qualatix.Gardaro.UI
                     return;
                 }
                 
+                // Fix : Last Frame Display
+                RawImageView.color = Color.black;
                 WebCamTexture.Stop();
                 WebCamTexture = SnapCamManager.Instance.GetWebCamTexture(true);
                 
@@ -600,43 +600,54 @@ namespace Qualatix.Gardaro.UI
             
             SetState(SnapCamState.Loading);
             
-            using (MemoryStream ms = new MemoryStream(bytes))
+            try
             {
-                using (BinaryReader br = new BinaryReader(ms))
+                using (MemoryStream ms = new MemoryStream(bytes))
                 {
-                    UInt32 magicKey = br.ReadUInt32BE();
-                    if (magicKey != SnapCamSettings.MagicKey)
+                    using (BinaryReader br = new BinaryReader(ms))
                     {
-                        br.Close();
-                        Debug.Log("not matched MAGIC KEY");
-                        Clear();
-                        return false;
-                    }
+                        UInt32 magicKey = br.ReadUInt32BE();
+                        if (magicKey != SnapCamSettings.MagicKey)
+                        {
+                            br.Close();
+                            Debug.Log("not matched MAGIC KEY");
+                            Clear();
+                            return false;
+                        }
 
-                    // A fresh MetaData starts from SnapCamSettings; the fields read below
-                    // overwrite everything except Frequency.
-                    Meta = new MetaData();
+                        // A fresh MetaData starts from SnapCamSettings; the fields read below
+                        // overwrite everything except Frequency.
+                        Meta = new MetaData();
                         
-                    Meta.FrameRate = br.ReadInt32BE();
-                    Meta.Width = br.ReadInt32BE();
-                    Meta.Height = br.ReadInt32BE();
-                    Meta.Duration = br.ReadInt32BE();
-                    Meta.Quality = br.ReadInt32BE();
+                        Meta.FrameRate = br.ReadInt32BE();
+                        Meta.Width = br.ReadInt32BE();
+                        Meta.Height = br.ReadInt32BE();
+                        Meta.Duration = br.ReadInt32BE();
+                        Meta.Quality = br.ReadInt32BE();
      
-                    Debug.Log(Meta);
+                        Debug.Log(Meta);
 
-                    while (LoadFrame(br, Frames.Count));
+                        while (LoadFrame(br, Frames.Count));
 
-                    if (AudioBytes != null && AudioBytes.Length > 0)
-                    {
-                        AudioClip = AudioBytes.ToAudioClipFromPCM();
-                    }
+                        if (AudioBytes != null && AudioBytes.Length > 0)
+                        {
+                            AudioClip = AudioBytes.ToAudioClipFromPCM();
+                        }
                     
-                    SetState(SnapCamState.PlayReady);
-                    Debug.Log(string.Format("Uncompress Complete - Frames : {0}, {1} / {2} ({3:P})", Frames.Count, br.BaseStream.Position, br.BaseStream.Length, (float)br.BaseStream.Position / (float)br.BaseStream.Length));
-                    br.Close();
+                        SetState(SnapCamState.PlayReady);
+                        Debug.Log(string.Format("Uncompress Complete - Frames : {0}, {1} / {2} ({3:P})", Frames.Count, br.BaseStream.Position, br.BaseStream.Length, (float)br.BaseStream.Position / (float)br.BaseStream.Length));
+                        br.Close();
+                    }
+                    ms.Close();
                 }
-                ms.Close();
+            }
+            catch (Exception e)
+            {
+                // Data that ends inside a header throws while reading; like a wrong magic key it
+                // loads nothing and leaves the player free for the next clip.
+                Debug.LogError("SnapCamVideo.Load exception : " + e.Message);
+                Clear();
+                return false;
             }
             
             Debug.Log(Time.realtimeSinceStartup - time);
@@ -742,6 +753,13 @@ namespace Qualatix.Gardaro.UI
                 return false;
             }
             
+            if (State == SnapCamState.NotWorking)
+            {
+                Debug.LogError("SnapCamVideo Can't record : no working camera");
+                onComplete?.Invoke(false);
+                return false;
+            }
+            
             Clear();
 
             // Clear puts a recorder into RecordReady, so this normally continues at once. It waits
@@ -773,18 +791,19 @@ namespace Qualatix.Gardaro.UI
             SetState(SnapCamState.Recording);
 
             bool isVerticalMirror = WebCamTexture.videoVerticallyMirrored;
+            float frameDuration = FrameDuration;
             while (true)
             {
-                if (CancellationTokenSource.IsCancellationRequested)
+                if (CancellationTokenSource == null || CancellationTokenSource.IsCancellationRequested)
                 {
                     Debug.Log(string.Format("SnapCamVideo Record Stop : {0}", Meta.Duration - recordedDurationLeft));
                     break;
                 }
                 
-                float frameDuration = FrameDuration;
                 // Waits whole engine frames until at least one clip frame interval has passed. At
-                // 15 fps the interval is about 0.067 s, which is roughly 4 updates at 60 fps, so
-                // the capture rate follows real time rather than the render rate.
+                // 15 fps the interval is about 0.067 s, which is roughly 4 updates at 60 fps. The
+                // overshoot is carried into the next interval, so the capture rate follows real
+                // time rather than the render rate.
                 while (frameDuration > 0f)
                 {
                     await Awaiters.NextFrame;
@@ -993,7 +1012,8 @@ namespace Qualatix.Gardaro.UI
             // slowing the clip down.
             while ((texture = GetFrameTexture(playTime)) != null)
             {
-                if (PlayCTS.IsCancellationRequested)
+                // Clear and Dispose cancel the token and then drop it.
+                if (PlayCTS == null || PlayCTS.IsCancellationRequested)
                 {
                     Debug.Log("SnapCamVideo Play Stop");
                     break;
