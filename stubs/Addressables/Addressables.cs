@@ -116,7 +116,7 @@ namespace UnityEngine.AddressableAssets
         {
             var entries = Find(key);
             if (entries == null) return new AsyncOperationHandle(Failed<object>(key));
-            var op = new Operation<object> { Key = key.ToString() };
+            var op = new Operation<object>();
             Run(op, async () =>
             {
                 var missing = entries.Where(e => e.IsRemote && !File.Exists(e.CachePath)).ToList();

@@ -78,6 +78,14 @@ namespace Gardaro.Tests
             Assert.Equal(54L, Run(manager.UpdateAddressableAssetAsync("LuaSample")));
             Assert.Equal(0L, Run(manager.CheckDownloadSize("LuaSample")));
             Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, "TextAssets", "LuaSample.bytes")));
+            // A key with no record downloads nothing.
+            Assert.Equal(0L, Run(manager.UpdateAddressableAssetAsync("Missing")));
+
+            // An asset list missing down to build 0 ends the retries without an error.
+            GameManager.SetAddressableRootUrl("http://127.0.0.1:" + ContentServer.FreePort());
+            var load = manager.LoadExportDataFromUrl(GameManager.AddressableRootUrl, "none.json", "1.0.0.1");
+            Run(load);
+            Assert.True(load.IsCompletedSuccessfully);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using GameServer;
 using Qualatix.Gardaro.Lua;
 using Qualatix.Gardaro.Manager;
@@ -81,6 +82,14 @@ namespace Gardaro.Tests
             var again = Run(AddressableAssetsManager.GetSpriteAtlasAsync("SpriteAtlas.Common", "Lobby", progress => { }));
             Assert.NotSame(atlas, again);
             Assert.Same(again.GetSprite("icon_00").texture, manager.GetSprite("SpriteAtlas.Common", "icon_00").texture);
+
+            // Loads asked for while the first is under way share its handle, so one release frees the asset.
+            var loads = new[] { manager.LoadAsync("LuaSample", "Lobby"), manager.LoadAsync("LuaSample", "Lobby") };
+            var script = Run(manager.LoadAsync<TextAsset>("LuaSample", "Lobby"));
+            Run(Task.WhenAll(loads));
+            Assert.Same(script, loads[1].Result.Asset);
+            AddressableAssetsManager.ReleaseAsset("LuaSample");
+            Assert.NotSame(script, Run(manager.LoadAsync<TextAsset>("LuaSample", "Lobby")));
         }
 
         [Fact]

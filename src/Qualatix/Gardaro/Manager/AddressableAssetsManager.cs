@@ -227,6 +227,9 @@ namespace Qualatix.Gardaro.Manager
 		public async Task<TObject> LoadAsync<TObject>(string key, string sceneName = null, Action<float> onUpdate = null, Action<TObject> onComplete = null) where TObject : UnityEngine.Object
 		{
 			var assetData = FirstOrCreate(key, sceneName);
+			// A second request for a key already loading waits for that load instead of starting another.
+			if (assetData.State == AddressableAssetsDataState.Loading)
+				await Awaiters.Until(() => assetData.State == AddressableAssetsDataState.Loaded);
 			if (assetData.State == AddressableAssetsDataState.Loaded)
 			{
                 onComplete?.Invoke((TObject) assetData!.Asset);
@@ -319,6 +322,8 @@ namespace Qualatix.Gardaro.Manager
             else if (assetData.State == AddressableAssetsDataState.Loading)
             {
                 await Awaiters.Until(() => assetData.State == AddressableAssetsDataState.Loaded);
+                onUpdate?.Invoke(1F);
+                return assetData;
             }
 
             if (onUpdate != null)
@@ -716,9 +721,9 @@ namespace Qualatix.Gardaro.Manager
                     ResourceManager.ReleaseAASpriteAtlas(loadedData.Key);
                 }
                 Debug.Log($" └ UnloadSceneAsset : {loadedData.EntryData.Key}");
+				Addressables.Release(loadedData.Handle);
 			}
             
-			Addressables.Release(loadedData.Handle);
 			loadedData.State = AddressableAssetsDataState.Unload;
 			AddressableAssetsManager.RemoveLoadedAAData(loadedData);
 			Debug.Log($" └ UnloadSceneAsset : {loadedData.EntryData.Key} removed");
@@ -1037,6 +1042,7 @@ namespace Qualatix.Gardaro.Manager
                 OnDownloadSizeProgressBarValueChanged.Invoke(downloadHandle.PercentComplete);
 				yield return null;
 			}
+			Addressables.Release(downloadHandle);
 
 			OnDownloadSizeProgressBarValueChanged.Invoke(1F);
 		}
@@ -1200,16 +1206,18 @@ namespace Qualatix.Gardaro.Manager
             await new WaitUntil(() => webRequestOperation.isDone);
 
             // On any request failure, this retries with the next lower version until the shared
-            // retry counter reaches five. After that it only logs, and ExportData stays as it was.
+            // retry counter reaches five or the build is 0. After that it only logs, and ExportData
+            // stays as it was.
             if (string.IsNullOrEmpty(webRequest.error) == false || webRequest.isHttpError || webRequest.isNetworkError)
             {
-                if (retryAADataCount < 5)
+                // 2023.6.9.0 -> 2023.6.8.0 
+                Version v = new Version(versionStr);
+                // A version already at build 0 has no lower one to try.
+                if (retryAADataCount < 5 && (isZS ? v.Build : v.Revision) > 0)
                 {
                     retryAADataCount++;
                     Debug.Log($"Addressable Export Data [v{versionStr}] not ready try low buildCount : {webRequest.responseCode}, {webRequest.url}");
 
-                    // 2023.6.9.0 -> 2023.6.8.0 
-                    Version v = new Version(versionStr);
                     webRequest.Dispose();
                     if (isZS)
                     {
@@ -1295,6 +1303,7 @@ namespace Qualatix.Gardaro.Manager
             if (aaData == null)
             {
                 Debug.LogError($"UpdateAddressableAssetAsync : not found aaData {key}");
+                return 0;
             }
 
             Debug.Log($"AddressableAssetsManager.UpdateAddressableAssetAsync : {key}");
@@ -1316,6 +1325,7 @@ namespace Qualatix.Gardaro.Manager
             AsyncOperationHandle op = Addressables.DownloadDependenciesAsync(key, false);
             yield return new WaitUntil(() => op.IsDone);
             Debug.Log($"AA.DownloadDependenciesProcess Complete : {key}, {op.Status}");
+            Addressables.Release(op);
         }
 
         private IEnumerator GetDownloadSizeProcess(string key)
