@@ -99,6 +99,24 @@ namespace Gardaro.Tests
         }
 
         [Fact]
+        public void J22_AStoppedPlayerIsReusedWithoutItsPauseOrFade()
+        {
+            var player = ContentServerSetup.Run(SoundManager.GetSoundPlayer("Theme1"));
+            player.PlaySound();
+            player.Pause();
+            player.StopSound(0.2f);
+            player.StopSound();
+
+            var completed = 0;
+            player.Init("Theme1", player.AudioSource.clip, SoundPlayerKind.BGM, 1, p => completed++);
+            player.PlaySound();
+            // Past the old fade: the new sound still plays, then completes.
+            EngineLoop.RunFrames(30);
+            Assert.True(player.IsPlaying);
+            Assert.True(EngineLoop.RunUntil(() => completed == 1, 150));
+        }
+
+        [Fact]
         public void J22_PlayBGM_ReplacesTheCurrentBGMAndHonoursMute()
         {
             SoundManager.BgmVolume = 0.5f;

@@ -251,6 +251,9 @@ namespace Qualatix.Gardaro.Sound {
             name = "SoundManager.SoundPlayer.Unload";
             // Set on every unload, including pool returns, and never cleared again by this class.
             Disposed = true;
+            // A fade still running would otherwise act on the player's next sound.
+            fadeTween?.Kill();
+            fadeTween = null;
             AudioSource.Stop();
             // Only a clip held in SoundClip is destroyed; clips from Init go on AudioSource.clip
             // and are left to the cache.
@@ -263,6 +266,7 @@ namespace Qualatix.Gardaro.Sound {
             LoopCount = 0;
             Delay = 0.0F;
             IsStart = false;
+            IsPause = false;
             OnPlayComplete = null;
             // Kind None falls through KindVolume to the effect level.
             Kind = SoundPlayerKind.None;
