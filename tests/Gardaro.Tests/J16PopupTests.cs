@@ -138,6 +138,13 @@ namespace Gardaro.Tests
             Assert.Empty(manager.PopupList);
             Assert.False(manager.BackgroundDim.gameObject.activeSelf);
             Assert.Equal(new[] { true, true, false }, exist);
+
+            // A cached popup comes back at once; an additive one keeps the popup already open.
+            Assert.Same(second, PopupManager.ActivatePopup("Second", false));
+            Assert.Same(first, PopupManager.ActivatePopup("First", true));
+            EngineLoop.RunFrames(30);
+            Assert.Equal(new[] { second, first }, manager.PopupList);
+            Assert.True(first.gameObject.activeSelf && second.gameObject.activeSelf);
         }
 
         [Fact]

@@ -401,15 +401,18 @@ namespace Qualatix.Gardaro.Manager
         {
             var popupKey = $"Prefab.Popup.{popupType}";
 
-            // The popup is shown only when it is already cached and isAdditive is false. Otherwise
-            // nothing changes, and the method returns the cached instance or null.
-            if (Instance.ReusePopups.TryGetValue(popupKey, out PopupBase popupBase) && !isAdditive)
+            // The popup is shown only when it is already cached; isAdditive keeps the popups already
+            // open. Otherwise nothing changes, and the method returns null.
+            if (Instance.ReusePopups.TryGetValue(popupKey, out PopupBase popupBase))
             {
-                // Popups are hidden from the top down. The reverse index keeps the loop valid if
-                // hiding shortens the list.
-                for (var i = Instance.PopupList.Count - 1; i >= 0; i--)
+                if (!isAdditive)
                 {
-                    Instance.PopupList[i].Hide(true);
+                    // Popups are hidden from the top down. The reverse index keeps the loop valid if
+                    // hiding shortens the list.
+                    for (var i = Instance.PopupList.Count - 1; i >= 0; i--)
+                    {
+                        Instance.PopupList[i].Hide(true);
+                    }
                 }
                 popupBase.gameObject.SetActive(true);
                 // Show(0f) passes zero, so the popup appears without the delay or duration a
