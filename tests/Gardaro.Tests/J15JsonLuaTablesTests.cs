@@ -57,6 +57,12 @@ namespace Gardaro.Tests
             Assert.Equal(true, LuaState.main["done"]);
             Assert.True(a.IsPlaying());
             Assert.False(b.IsPlaying());
+
+            // The returned tween is the only fade: killed, it leaves the CanvasGroup as it was.
+            var group = new GameObject("Group").AddComponent<CanvasGroup>();
+            Qualatix.Gardaro.CustomLuaHelper.DOTweenBinder.DoFade(group.gameObject, 0f, 0.5f).Kill();
+            EngineLoop.RunFrames(40);
+            Assert.Equal(1f, group.alpha);
         }
 
         [Fact]

@@ -14,7 +14,6 @@ namespace Qualatix.Gardaro.CustomLuaHelper
         {
             // The fade chain below only covers a CanvasGroup, Text, Image or other Graphic, in
             // that order, so a CanvasGroup wins over any Graphic on the same object.
-            target.GetComponent<CanvasGroup>().DOFade(end, duration).SetEase(DG.Tweening.Ease.Linear);
             if (target.GetComponent<CanvasGroup>() != null)
             {
                 return target.GetComponent<CanvasGroup>().DOFade(end, duration);
