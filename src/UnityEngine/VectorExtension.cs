@@ -119,8 +119,7 @@ namespace UnityEngine
         /// <returns>The nearest point on the line, (x and y) or (x, y and z) depending on if is3D is true.</returns>
         public static Vector3 NearestPointOnLine(Vector3 point, Vector3 p1, Vector3 p2, bool is3D)
         {
-            // The two branches differ: the 3D path clamps to the segment p1..p2, while the 2D path
-            // projects onto the infinite line and returns z = 0.
+            // Both paths project onto the infinite line; the 2D path returns z = 0.
             return is3D ? NearestPointOnLineNd(point, p1, p2) : (Vector3) NearestPointOnLine2d(point, p1, p2);
         }
 
@@ -131,9 +130,8 @@ namespace UnityEngine
             float magnitude = p1ToP2.magnitude;
             // If p1 equals p2 the magnitude is zero and this division yields NaN components.
             Vector3 direction = p1ToP2 / magnitude;
-            // Clamping keeps the result between p1 and p2; for p1 (0,0,0), p2 (2,0,0) and point
-            // (5,1,0) the distance 5 is clamped to 2, giving (2,0,0).
-            var distance = Mathf.Clamp(Vector3.Dot(p1ToPoint, direction), 0.0f, magnitude);
+            // For p1 (0,0,0), p2 (2,0,0) and point (5,1,0) the distance is 5, giving (5,0,0).
+            var distance = Vector3.Dot(p1ToPoint, direction);
             return p1 + direction * distance;
         }
 

@@ -68,6 +68,8 @@ namespace Gardaro.Tests
             Assert.Equal(new Vector2(1.7f, -2.2f), v.xy());
             Assert.Equal(new Vector3(1.7f, -2.2f, 0f), new Vector2(1.7f, -2.2f).WithZ(0f));
             Assert.Equal(new Vector3(2f, 0f, 0f), VectorExtension.NearestPointOnLine(new Vector3(2f, 5f, 0f), Vector3.zero, new Vector3(4f, 0f, 0f), false));
+            // Past the segment's end both forms give the same point on the line.
+            Assert.Equal(new Vector3(5f, 0f, 0f), VectorExtension.NearestPointOnLine(new Vector3(5f, 1f, 0f), Vector3.zero, new Vector3(2f, 0f, 0f), true));
         }
     }
 }
