@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using Qualatix.Gardaro.Common;
 using Qualatix.Gardaro.Settings;
@@ -25,7 +26,11 @@ namespace Qualatix.Gardaro.Util
         {
             protected override bool ValidateCertificate(byte[] certificateData)
             {
-                return true;
+                // The server's certificate must chain to a trusted root.
+                using (var certificate = new X509Certificate2(certificateData))
+                {
+                    return certificate.Verify();
+                }
             }
         }
 
