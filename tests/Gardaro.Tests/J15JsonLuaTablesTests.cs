@@ -1,4 +1,5 @@
 using System.IO;
+using Qualatix.Gardaro.CustomLuaHelper;
 using Qualatix.Gardaro.Manager;
 using SLua;
 using DG.Tweening;
@@ -60,7 +61,7 @@ namespace Gardaro.Tests
 
             // The returned tween is the only fade: killed, it leaves the CanvasGroup as it was.
             var group = new GameObject("Group").AddComponent<CanvasGroup>();
-            Qualatix.Gardaro.CustomLuaHelper.DOTweenBinder.DoFade(group.gameObject, 0f, 0.5f).Kill();
+            DOTweenBinder.DoFade(group.gameObject, 0f, 0.5f).Kill();
             EngineLoop.RunFrames(40);
             Assert.Equal(1f, group.alpha);
         }

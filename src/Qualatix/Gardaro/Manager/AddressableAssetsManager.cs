@@ -229,7 +229,9 @@ namespace Qualatix.Gardaro.Manager
 			var assetData = FirstOrCreate(key, sceneName);
 			// A second request for a key already loading waits for that load instead of starting another.
 			if (assetData.State == AddressableAssetsDataState.Loading)
+			{
 				await Awaiters.Until(() => assetData.State == AddressableAssetsDataState.Loaded);
+			}
 			if (assetData.State == AddressableAssetsDataState.Loaded)
 			{
                 onComplete?.Invoke((TObject) assetData!.Asset);
